@@ -5,50 +5,6 @@ using UnityEngine;
 public partial class GameManager : MonoBehaviour
 {
 
-    public GameObject speciesUpgradeOutfitShop;
-    public GameObject titansScreen;
-
-    public GameObject speciesUpgradeOutfitShopAlien;
-
-
-
-    //Titans
-    public GameObject speciesUpgradeOutfitShopTitans;
-    public GameObject scrollUpgradeTitans;
-    public GameObject scrollShopTitans;
-    public GameObject TitanPopup;
-    public GameObject NewTitanPopup;
-
-    public GameObject gamehandspeciesTitanwaitclick;
-    public GameObject gamehandtutorialtopurchasetitans;
-    public GameObject gamehandtutorialtopurchasestitanclose;
-    /// <summary>
-    /// Shows the per-second rate followed by the titan bonus percent, rebuilt after each Atuna
-    /// tier.
-    /// </summary>
-    public UILabel gamePerSecondLabel;
-    public UILabel gamesSunslabel;
-    public UILabel newTitannameLabel;
-
-    /// <summary>
-    /// Index 0 is the shop tab marker and index 1 is the upgrade tab marker. Only one is active at
-    /// a time.
-    /// </summary>
-    public GameObject[] TitanstabsActiveDeactive;
-
-    /// <summary>
-    /// Indexed by titan, in the order Atuna, Ova, Elmera, Odes.
-    /// </summary>
-    public GameObject[] upgradeCoins;
-    public GameObject[] titanCoins;
-
-    public GameObject[] newPopupTitan;
-
-
-    public UILabel[] titansName;
-    public UILabel[] titansDisp;
-    public UILabel[] titanDispChange; //for upgrade
-    public UILabel[] titansCoinlabel;
 
 
 

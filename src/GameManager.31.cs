@@ -285,6 +285,7 @@ public partial class GameManager : MonoBehaviour {
                     gamehandtutorialupdradeClick.SetActive(false);
                     StartCoroutine(tutorialupdradetabclickClick(0.5f));
                     PlayerPrefs.SetInt("tutorial8", 1);
+                    PlayerPrefs.SetInt("tutorialfinish", 1);
                     upgradeTabitems[1].SetActive(true);
                     upgradeTabitems[1].transform.localPosition = new Vector3(0, 0, 0);
                 }

@@ -10,57 +10,6 @@ using UnityEngine.SocialPlatforms;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject speciesUpgradeOutfitShop; //reference to the object named speciesUpgradeOutfitShop
-    public GameObject bg1Screen; //reference to the object named bg1Screen
-    public GameObject bg2Screen; //reference to the object named bg2Screen
-    public GameObject bg3Screen; //reference to the object named bg3Screen
-    public GameObject bgAlien1Screen;
-    public GameObject bgAlien2Screen;
-    public GameObject eggAnimation; //reference to the object named eggAnimation
-
-    public GameObject NarwhalFullPopUp;
-    public GameObject speciesUpgradeOutfitShopAlien;  //reference to the object named speciesUpgradeOutfitShopAlien
-    public GameObject scrollUpgradeAlien;  //reference to the object named scrollUpgradeAlien
-    public GameObject scrollShopAlien; //reference to the object named scrollShopAlien
-    public GameObject speciesUpgradeOutfitShopTitans;  //reference to the object named speciesUpgradeOutfitShopTitans
-    public GameObject AchivementPopupOkay; //App rating popPup Achivement
-    public GameObject alienUpgradeTab; //Alien upgrade tab object
-    public GameObject AlienupgradeNotifyIcon;  //Alien upgrade tab New Available icon object
-    public GameObject storePopUp;   //reference to the object named storePopUp
-    public GameObject diamondAnimation; //App rating popPup diamondAnimation
-    public GameObject Diamond; //App rating popPup diamond
-    public UILabel gameCoinLabel; //Game coin label object
-    public UILabel gameDiamondLabel; //Game daimond label object
-    public UILabel gamePerSecondLabel;   //Game per secound label object
-    public UILabel gameRubiesLabel;  //Game rubies label object
-    public UILabel gameEggCostLabel; //Game egg cost label object
-    public bool waitForBurst;    //bool for wait untill egg burst
-
-    public GameObject[] sharks;  //all shark prefabs
-    public GameObject[] AlientabsActiveDeactive; // 1.UpgradePageButton;   2.ShopPageButton
-    public GameObject[] upgradeCoins;    //0-Alien1...windows
-    public GameObject[] upgradeDaimond;  //0-Alien1....windows
-    public GameObject[] AreaFullpopupSprites;   //0-Coin--1-Diamond--2-rubies--3-boxlimit--4-Egg
-    public UILabel[] speciesCoinLabel;   //coin labels
-    public UILabel[] speciesPurchasedLabel;  //purchased labels
-    public UILabel[] upgradeDesplabel;   //DiamondUpgrades of alien labeles
-    public UILabel[] upgradeCoinLabel;   //CoinUpgrade of alien labels
-    public UILabel[] upgradeDiamondLabel;    //DiamondUpgrade of alien labels
-
-    public Alien1[] myScriptObjectsAlien1; //bgAlien1 collection
-    public Alien2[] myScriptObjectsAlien2; //bgAlien2 collection
-    public Alien3[] myScriptObjectsAlien3; //bgAlien1
-    public Alien4[] myScriptObjectsAlien4; //bgAlien1
-    public Alien5[] myScriptObjectsAlien5; //bgAlien1
-    public Alien6[] myScriptObjectsAlien6; //bgAlien1
-    public Alien7[] myScriptObjectsAlien7; //bgAlien2
-    public Alien8[] myScriptObjectsAlien8; //bgAlien2
-    public Alien9[] myScriptObjectsAlien9; //bgAlien2
-    public Alien10[] myScriptObjectsAlien10; //bgAlien2
-    public Alien11[] myScriptObjectsAlien11; //bgAlien2
-    public Alien12[] myScriptObjectsAlien12; //bgAlien2
-    public AudioClip[] IngameAudios; //audio clips
-    public AudioSource audio; //audio
 
     //code for onclick of AchivementPopupOkay
     public void AchivementPopupOkayClick()

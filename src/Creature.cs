@@ -1,0 +1,177 @@
+using UnityEngine;
+using System.Collections;
+
+/// <summary>
+/// Shared logic of Shark1…Shark18 and Alien1…Alien12. Sits on the child of a creature prefab (the
+/// object with the BoxCollider); the root, transform.parent, is what a merge destroys. Two
+/// creatures of the same tier released on each other merge; a red pill pauses them for
+/// "PillEffect" seconds.
+/// </summary>
+public abstract class Creature : MonoBehaviour
+{
+    public bool wait, redpillBool, colorPillBool, specialFoodBool, checkoutfitBool;
+    public GameObject alienshipobject;
+    public bool merged;
+
+    GameManager gm;
+
+    bool paused;
+    Vector3 pausePosition;
+
+    bool redpillEnding;
+    float redpillTime;
+
+    /// <summary>
+    /// The tier index, 0-based (Shark1 and Alien1 are 0).
+    /// </summary>
+    public abstract int tierIndex { get; }
+
+    /// <summary>
+    /// True for Alien1…Alien12, false for the sharks.
+    /// </summary>
+    public abstract bool isAlien { get; }
+
+    /// <summary>
+    /// The PlayerPrefs key GameManager.Update merges at 2, e.g. "oneValue" or "oneAlienValue".
+    /// </summary>
+    public abstract string mergeKey { get; }
+
+    /// <summary>
+    /// Two top-tier aliens do not merge: GameManager only opens alienNarwhalPopup, so the pair
+    /// stays in the sea.
+    /// </summary>
+    bool lastTier
+    {
+        get { return isAlien && tierIndex == 11; }
+    }
+
+    void Start()
+    {
+        gm = FindObjectOfType(typeof(GameManager)) as GameManager;
+    }
+
+    void Update()
+    {
+        // While paused by a red pill the creature keeps the place it had when the pause began.
+        if (wait)
+        {
+            if (!paused)
+            {
+                pausePosition = transform.localPosition;
+                paused = true;
+            }
+            transform.localPosition = pausePosition;
+        }
+        else
+        {
+            paused = false;
+        }
+
+        // SharkTriggerPillsN tints a red-pilled creature and tags it "colorred"; the end is timed
+        // here in Update, so it also runs out after a screen switch paused it.
+        if (gameObject.tag == "colorred" && !redpillEnding)
+        {
+            redpillEnding = true;
+            redpillTime = 0f;
+        }
+
+        if (redpillEnding)
+        {
+            redpillTime += Time.deltaTime;
+            if (redpillTime >= PlayerPrefs.GetInt("PillEffect"))
+            {
+                redpillEnd();
+            }
+        }
+
+        // A kept top-tier alien can merge again on a later release.
+        if (merged && lastTier)
+        {
+            merged = false;
+        }
+    }
+
+    /// <summary>
+    /// Ends a red pill as the yellow and blue pills end in SharkTriggerPillsN: white again, the
+    /// tier tag back, another pill allowed, and every creature of this tier unpaused.
+    /// </summary>
+    void redpillEnd()
+    {
+        redpillEnding = false;
+        gameObject.transform.GetComponentInChildren<UI2DSprite>().color = new Color(1f, 1f, 1f);
+        gameObject.tag = transform.parent.tag;
+        colorPillBool = false;
+        specialFoodBool = false;
+        PlayerPrefs.SetInt("onlyonepill", 0);
+        gm.specialFoodSpecialBool = true;
+
+        // SharkTriggerPillsN paused the first creature of this tier it found, not always this one.
+        foreach (Creature c in FindObjectsOfType(GetType()))
+        {
+            c.wait = false;
+            c.redpillBool = false;
+        }
+    }
+
+    /// <summary>
+    /// Runs on the frame the left button is released: two creatures of exactly the same tier,
+    /// neither paused nor under a pill, merge together.
+    /// </summary>
+    void OnTriggerStay(Collider other)
+    {
+        if (Input.GetMouseButtonUp(0) && !wait && !merged && !colorPillBool)
+        {
+            Creature c = other.GetComponent<Creature>();
+            if (c != null && c.GetType() == GetType() && !c.merged && !c.wait && !c.colorPillBool)
+            {
+                // Both merge at once, so the pair adds 2 to the key whichever gets the message
+                // first; the partner's own message then finds itself merged.
+                Merge();
+                c.Merge();
+            }
+        }
+    }
+
+    /// <summary>
+    /// Adds this creature to its tier's merge key (GameManager.Update spawns the next tier at 2),
+    /// records it in GameValue/GameString (GameValueAlien/GameStringAlien for aliens), puts the
+    /// new creature where it met its partner, asks GameManager to rescan its caches, and destroys
+    /// the creature's root.
+    /// </summary>
+    public void Merge()
+    {
+        if (merged)
+        {
+            return;
+        }
+        merged = true;
+
+        if (gm == null)
+        {
+            gm = FindObjectOfType(typeof(GameManager)) as GameManager;
+        }
+
+        PlayerPrefs.SetInt(mergeKey, PlayerPrefs.GetInt(mergeKey) + 1);
+
+        if (isAlien)
+        {
+            gm.GameValueAlien[tierIndex]++;
+            gm.GameStringAlien[tierIndex] = gameObject.name;
+            gm.alienAcquirSharkAlien = true;
+        }
+        else
+        {
+            gm.GameValue[tierIndex]++;
+            gm.GameString[tierIndex] = gameObject.name;
+            gm.alienAcquirShark = true;
+        }
+
+        // commonInstantiate places the new creature's child at vectorBoxPosition.
+        gm.vectorBoxPosition = transform.localPosition;
+
+        if (!lastTier)
+        {
+            Destroy(transform.parent.gameObject);
+        }
+    }
+}

@@ -1,0 +1,178 @@
+using UnityEngine;
+using System.Collections;
+
+public partial class GameManager : MonoBehaviour {
+
+	/// <summary>
+	/// Shared end of UpgradeClick: rereads every row's labels, so the "Max" descriptions it has just
+	/// written to PlayerPrefs show at once.
+	/// </summary>
+	void upgradeCommon()
+	{
+		for (int i = 0; i < upgradeCoinLabel.Length; i++)
+		{
+			upgradeCoinLabel[i].text = Calculations(PlayerPrefs.GetString("upgradeCoinPrice" + i));
+			upgradeDiamondLabel[i].text = PlayerPrefs.GetString("upgradeDaimondPrice" + i);
+			upgradeDesplabel[i].text = PlayerPrefs.GetString("upgradeDesp" + i);
+		}
+	}
+
+	/// <summary>
+	/// Shows the fourth screen (holy narwhal), as waitfor7Enlarge and waitfor13Enlarge do for bg2
+	/// and bg3. Update opens holynarwhalPopup the first time.
+	/// </summary>
+	public void Bg4ScreenClick()
+	{
+		bg1Screen.SetActive(false);
+		bg2Screen.SetActive(false);
+		bg3Screen.SetActive(false);
+		bg4Screen.SetActive(true);
+		bgAlien1Screen.SetActive(false);
+		bgAlien2Screen.SetActive(false);
+		titansScreen.SetActive(false);
+		sharkScripts();
+		CommonSlider();
+	}
+
+	/// <summary>
+	/// Narwhal Magnet (upgrade row 6): every "NarwhalMagnet" seconds on bg1Screen, merges one pair
+	/// of tiers 1-6.
+	/// </summary>
+	void magentBG1()
+	{
+		if (PlayerPrefs.GetInt("NarwhalMagnetActivate") == 1 && bg1Screen.activeSelf)
+		{
+			MagnetTimerBG1++;
+			if (MagnetTimerBG1 >= PlayerPrefs.GetInt("NarwhalMagnet"))
+			{
+				MagnetTimerBG1 = 0;
+				if (magnetMerge(1))
+				{
+					magnetCountBg1++;
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Big Narwhal Magnet (row 7): every "BigNarwhalMagnet" seconds on bg2Screen, tiers 7-12.
+	/// </summary>
+	void magentBG2()
+	{
+		if (PlayerPrefs.GetInt("BigNarwhalMagnetActivate") == 1 && bg2Screen.activeSelf)
+		{
+			MagnetTimerBG2++;
+			if (MagnetTimerBG2 >= PlayerPrefs.GetInt("BigNarwhalMagnet"))
+			{
+				MagnetTimerBG2 = 0;
+				if (magnetMerge(7))
+				{
+					magnetCountBg2++;
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Huge Narwhal Magnet (row 11): every "HugeNarwhalMagnet" seconds on bg3Screen, tiers 13-18.
+	/// </summary>
+	void magentBG3()
+	{
+		if (PlayerPrefs.GetInt("HugeNarwhalMagnetActivate") == 1 && bg3Screen.activeSelf)
+		{
+			MagnetTimerBG3++;
+			if (MagnetTimerBG3 >= PlayerPrefs.GetInt("HugeNarwhalMagnet"))
+			{
+				MagnetTimerBG3 = 0;
+				if (magnetMerge(13))
+				{
+					magnetCountBg3++;
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// Merges the lowest tier of the six from firstTier that has two free sharks (the same rule as
+	/// a drag in Creature: not merged, not waiting, no pill). Update then does the merge. Returns
+	/// false when no pair is found.
+	/// </summary>
+	bool magnetMerge(int firstTier)
+	{
+		sharkScripts();
+		Creature[][] tiers = { myScriptObjectsShark1, myScriptObjectsShark2, myScriptObjectsShark3,
+			myScriptObjectsShark4, myScriptObjectsShark5, myScriptObjectsShark6, myScriptObjectsShark7,
+			myScriptObjectsShark8, myScriptObjectsShark9, myScriptObjectsShark10, myScriptObjectsShark11,
+			myScriptObjectsShark12, myScriptObjectsShark13, myScriptObjectsShark14, myScriptObjectsShark15,
+			myScriptObjectsShark16, myScriptObjectsShark17, myScriptObjectsShark18 };
+		for (int t = firstTier - 1; t < firstTier + 5; t++)
+		{
+			Creature first = null;
+			for (int i = 0; i < tiers[t].Length; i++)
+			{
+				if (!tiers[t][i].merged && !tiers[t][i].wait && !tiers[t][i].colorPillBool)
+				{
+					if (first == null)
+					{
+						first = tiers[t][i];
+					}
+					else
+					{
+						first.Merge();
+						tiers[t][i].Merge();
+						return true;
+					}
+				}
+			}
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// Brings the alien ship: counts alienshipCounter up while it may come (past 59 it shows on
+	/// bg1-3), then once per visit asks for a shark of tier 1-8 that exists.
+	/// </summary>
+	void Ship()
+	{
+		if ((PlayerPrefs.GetInt("sharkstats5") >= 1 && PlayerPrefs.GetInt("totalrecreation") >= 1) || PlayerPrefs.GetInt("sharkstats12") >= 1)
+		{
+			alienshipCounter++;
+			if (alienshipCounter > 59 && !alienShipOnlyOnce)
+			{
+				int[] owned = new int[8];
+				int count = 0;
+				for (int i = 1; i <= 8; i++)
+				{
+					if (PlayerPrefs.GetInt("shark" + i) > 0)
+					{
+						owned[count] = i;
+						count++;
+					}
+				}
+				if (count > 0)
+				{
+					alienShipRandonValue = owned[Random.Range(0, count)];
+					alineWhatShark = "" + alienShipRandonValue;
+					alienShipBubble.SetActive(true);
+					alienShipOnlyOnce = true;
+				}
+			}
+		}
+	}
+
+	/// <summary>
+	/// After the tutorial, brings the watch-ad button back 60 seconds after it was hidden.
+	/// </summary>
+	void nextwatchAd()
+	{
+		if (PlayerPrefs.GetInt("tutorialfinish") == 1 && !watchadObject.activeSelf)
+		{
+			watchadcount++;
+			if (watchadcount >= 60)
+			{
+				watchadcount = 0;
+				watchadObject.SetActive(true);
+			}
+		}
+	}
+}
