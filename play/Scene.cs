@@ -3,6 +3,7 @@
 // field assigned, the prefabs the code instantiates, and the timers.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using UnityEngine;
 
@@ -214,16 +215,16 @@ public static class Scene
         if (f != null) f.SetValue(c, value);
     }
 
-    /// <summary>The active object of that name, preferring one with a collider (a creature's body).</summary>
+    /// <summary>The active object of that name, preferring one with a collider (a creature's body);
+    /// "NAME#2" is the second such object.</summary>
     public static GameObject Find(string name)
     {
-        GameObject found = null;
+        int hash = name.LastIndexOf('#'), n = 1;
+        if (hash > 0 && int.TryParse(name.Substring(hash + 1), out n)) name = name.Substring(0, hash); else n = 1;
+        List<GameObject> found = new List<GameObject>();
         foreach (GameObject go in Engine.SceneObjects())
-            if (go.name == name && go.activeInHierarchy)
-            {
-                if (go.GetComponent<BoxCollider>() != null) return go;
-                if (found == null) found = go;
-            }
-        return found;
+            if (go.name == name && go.activeInHierarchy) found.Add(go);
+        found = found.OrderBy(go => go.GetComponent<BoxCollider>() == null).ToList();
+        return n >= 1 && n <= found.Count ? found[n - 1] : null;
     }
 }

@@ -37,12 +37,20 @@ public abstract class Creature : MonoBehaviour
     public abstract string mergeKey { get; }
 
     /// <summary>
-    /// Two top-tier aliens do not merge: GameManager only opens alienNarwhalPopup, so the pair
-    /// stays in the sea.
+    /// Two top-tier aliens do not merge: GameManager only opens alienNarwhalPopup. Nor does a pair
+    /// whose next tier lives in a full area (tier 6 and 12 sharks, tier 6 aliens): GameManager
+    /// only opens NarwhalFullPopUp. In both cases the pair stays in the sea.
     /// </summary>
     bool lastTier
     {
-        get { return isAlien && tierIndex == 11; }
+        get
+        {
+            if (isAlien)
+            {
+                return tierIndex == 11 || (tierIndex == 5 && PlayerPrefs.GetInt("aliencount1") >= 16);
+            }
+            return (tierIndex == 5 && PlayerPrefs.GetInt("boxcount1") >= 16) || (tierIndex == 11 && PlayerPrefs.GetInt("boxcount2") >= 16);
+        }
     }
 
     void Start()
@@ -84,7 +92,7 @@ public abstract class Creature : MonoBehaviour
             }
         }
 
-        // A kept top-tier alien can merge again on a later release.
+        // A kept pair can merge again on a later release.
         if (merged && lastTier)
         {
             merged = false;
