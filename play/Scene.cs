@@ -75,7 +75,7 @@ public static class Scene
         gm.alienAnimTwo.AddComponent<UI2DSpriteAnimation>();
         gm.cam.AddComponent<AudioSource>();
         gm.alienShip.tag = "alienship";
-        gm.alienShip.transform.localPosition = new Vector3(0f, 350f, 0f);
+        gm.alienShip.transform.localPosition = new Vector3(0f, 240f, 0f);
         gm.alienShip.AddComponent<BoxCollider>().size = new Vector3(150f, 150f, 1f);
         gm.sunObject.AddComponent<SunMovement>();
         foreach (GameObject titan in gm.TitanObjects) Movement(titan, typeof(TitanMovement), titan);

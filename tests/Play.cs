@@ -10,7 +10,7 @@ using Xunit;
 
 public static class Play
 {
-    static readonly string prefs = Path.Combine(Path.GetTempPath(), "game-tests-playerprefs.txt");
+    static readonly string prefs = Path.Combine(Path.GetTempPath(), "game-tests-" + Environment.ProcessId + ".txt");
 
     /// <summary>A first launch (no saved file), or a restart on what the last run saved.</summary>
     public static Program Launch(bool fresh = true)
