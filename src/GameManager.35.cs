@@ -40,18 +40,7 @@ public partial class GameManager : MonoBehaviour {
 	/// </summary>
 	void magentBG1()
 	{
-		if (PlayerPrefs.GetInt("NarwhalMagnetActivate") == 1 && bg1Screen.activeSelf)
-		{
-			MagnetTimerBG1++;
-			if (MagnetTimerBG1 >= PlayerPrefs.GetInt("NarwhalMagnet"))
-			{
-				MagnetTimerBG1 = 0;
-				if (magnetMerge(1))
-				{
-					magnetCountBg1++;
-				}
-			}
-		}
+		magnetTick("NarwhalMagnet", bg1Screen, 1, ref MagnetTimerBG1, ref magnetCountBg1);
 	}
 
 	/// <summary>
@@ -59,18 +48,7 @@ public partial class GameManager : MonoBehaviour {
 	/// </summary>
 	void magentBG2()
 	{
-		if (PlayerPrefs.GetInt("BigNarwhalMagnetActivate") == 1 && bg2Screen.activeSelf)
-		{
-			MagnetTimerBG2++;
-			if (MagnetTimerBG2 >= PlayerPrefs.GetInt("BigNarwhalMagnet"))
-			{
-				MagnetTimerBG2 = 0;
-				if (magnetMerge(7))
-				{
-					magnetCountBg2++;
-				}
-			}
-		}
+		magnetTick("BigNarwhalMagnet", bg2Screen, 7, ref MagnetTimerBG2, ref magnetCountBg2);
 	}
 
 	/// <summary>
@@ -78,15 +56,24 @@ public partial class GameManager : MonoBehaviour {
 	/// </summary>
 	void magentBG3()
 	{
-		if (PlayerPrefs.GetInt("HugeNarwhalMagnetActivate") == 1 && bg3Screen.activeSelf)
+		magnetTick("HugeNarwhalMagnet", bg3Screen, 13, ref MagnetTimerBG3, ref magnetCountBg3);
+	}
+
+	/// <summary>
+	/// One second of a magnet: while it is bought ("...Activate") and its sea is shown, the timer
+	/// counts up to the magnet's interval, then one pair is merged and counted.
+	/// </summary>
+	void magnetTick(string magnet, GameObject sea, int firstTier, ref int timer, ref int count)
+	{
+		if (PlayerPrefs.GetInt(magnet + "Activate") == 1 && sea.activeSelf)
 		{
-			MagnetTimerBG3++;
-			if (MagnetTimerBG3 >= PlayerPrefs.GetInt("HugeNarwhalMagnet"))
+			timer++;
+			if (timer >= PlayerPrefs.GetInt(magnet))
 			{
-				MagnetTimerBG3 = 0;
-				if (magnetMerge(13))
+				timer = 0;
+				if (magnetMerge(firstTier))
 				{
-					magnetCountBg3++;
+					count++;
 				}
 			}
 		}
