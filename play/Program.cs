@@ -21,12 +21,14 @@ public class Program
         program.Quit();
     }
 
-    /// <summary>Loads the scene, runs its first frame and gives the game the focus.</summary>
+    /// <summary>Loads the scene, wakes and starts its scripts, gives the game the focus, and runs
+    /// the first frame.</summary>
     public void Start()
     {
         gm = Scene.Build();
-        Engine.Frame();
+        Engine.Begin();
         Engine.Broadcast("OnApplicationFocus", true);
+        Engine.Frame();
     }
 
     /// <summary>Pauses the game and saves, as a phone does when the app closes.</summary>

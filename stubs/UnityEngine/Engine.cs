@@ -101,12 +101,7 @@ namespace UnityEngine
         public static void Frame()
         {
             Input.BeginFrame();
-            List<MonoBehaviour> live = new List<MonoBehaviour>();
-            foreach (Component c in ActiveComponents(typeof(MonoBehaviour))) live.Add((MonoBehaviour)c);
-            foreach (MonoBehaviour b in live)
-                if (!b.awoken) { b.awoken = true; Message(b, "Awake"); }
-            foreach (MonoBehaviour b in live)
-                if (!b.started && b.enabled && Alive(b)) { b.started = true; Message(b, "Start"); }
+            List<MonoBehaviour> live = Begin();
             foreach (MonoBehaviour b in live)
                 if (b.started && b.enabled && Alive(b)) Message(b, "Update");
             Time.time += Time.deltaTime;
@@ -114,6 +109,19 @@ namespace UnityEngine
             RunCoroutines();
             RunTriggers();
             RunDestroys();
+        }
+
+        /// <summary>Awake and Start for the scripts that have not had them yet: the first part of a
+        /// frame, which the host also runs alone at launch, before the game gets the focus.</summary>
+        public static List<MonoBehaviour> Begin()
+        {
+            List<MonoBehaviour> live = new List<MonoBehaviour>();
+            foreach (Component c in ActiveComponents(typeof(MonoBehaviour))) live.Add((MonoBehaviour)c);
+            foreach (MonoBehaviour b in live)
+                if (!b.awoken) { b.awoken = true; Message(b, "Awake"); }
+            foreach (MonoBehaviour b in live)
+                if (!b.started && b.enabled && Alive(b)) { b.started = true; Message(b, "Start"); }
+            return live;
         }
 
         static bool Alive(Component c) { return !c.destroyed && c.gameObject.activeInHierarchy; }
