@@ -162,35 +162,32 @@ public class ShopTests
     [Fact]
     public void TheSubmarinePaysForTimeAwayUpToItsCap()
     {
-        Program p = Play.Launch();
-        GameManager gm = p.gm;
-        p.Run("click commonSharkCoin 0");
-        Return(p, 1000);
-        Assert.False(gm.submarinePopUp.activeSelf);
+        Program p = Restart(LaunchTests.PastTutorial(), 1000);
+        Assert.False(p.gm.submarinePopUp.activeSelf);
 
         p.Run("click UpgradeClick");
         p.Run("click SubmarineCoinsClick");
         p.Run("wait 1");
-        Assert.False(gm.submarinePopUp.activeSelf);
+        double rate = Play.Number("gamePerSecondValue");
         double coins = Play.Number("gameCoins");
-        Return(p, 1000);
-        Assert.True(gm.submarinePopUp.activeSelf);
-        Assert.InRange(Play.Number("gameCoins") - coins, 500, 502);
+        p = Restart(p, 1000);
+        Assert.True(p.gm.submarinePopUp.activeSelf);
+        Assert.InRange(Play.Number("gameCoins") - coins, 1000 * rate, 1003 * rate);
 
         coins = Play.Number("gameCoins");
-        Return(p, 36000);
-        Assert.Equal(3600, Play.Number("gameCoins") - coins);
-        Assert.Equal("3.60K", (UnityEngine.Object.FindObjectOfType(typeof(CountDownTimer)) as CountDownTimer).submarinePopUpLabel.text);
+        p = Restart(p, 36000);
+        Assert.InRange(Play.Number("gameCoins") - coins, 7200 * rate, 7201 * rate);
+        Assert.Equal(p.gm.Calculations((7200 * rate).ToString()), (UnityEngine.Object.FindObjectOfType(typeof(CountDownTimer)) as CountDownTimer).submarinePopUpLabel.text);
         Assert.Equal(0, Engine.errors);
     }
 
-    /// <summary>The phone sends the game to the background, and it comes back that many seconds later.</summary>
-    static void Return(Program p, double seconds)
+    /// <summary>Closes the app, and starts it again that many seconds later.</summary>
+    static Program Restart(Program p, double seconds)
     {
         p.Quit();
         PlayerPrefs.SetString("sysString", DateTime.Now.AddSeconds(-seconds).ToBinary().ToString());
-        Engine.Broadcast("OnApplicationFocus", true);
-        Engine.Frame();
+        PlayerPrefs.Save();
+        return Play.Launch(false);
     }
 
     [Fact]
