@@ -83,7 +83,7 @@ public class Program
         GameObject receiver = colon < 0 ? gm.gameObject : Scene.Find(target.Substring(0, colon));
         if (receiver == null) { Console.WriteLine("error: no object named " + target.Substring(0, colon)); return; }
         receiver.SendMessage(target.Substring(colon + 1), arg == null ? null : (object)int.Parse(arg));
-        Engine.Frame();
+        if (!Engine.quitRequested) Engine.Frame();
     }
 
     public void Show()

@@ -540,6 +540,8 @@ public partial class GameManager : MonoBehaviour {
 		PlayerPrefs.SetInt("boxcount1", 0);
 		PlayerPrefs.SetInt("boxcount2", 0);
 		sharkScripts();
+		// The destroyed sharks go at the end of the frame: rescan after, as a merge does, or the 5 s check respawns them.
+		alienAcquirShark = true;
 		for (int k = 1; k < 17; k++)
 		{
 			speciesTabitems[k].SetActive(false);
