@@ -127,7 +127,9 @@ public abstract class Creature : MonoBehaviour
     /// </summary>
     void OnTriggerStay(Collider other)
     {
-        if (Input.GetMouseButtonUp(0) && !wait && !merged && !colorPillBool)
+        // One pair a tier at a time: while a pair waits in the key, other overlapping creatures of
+        // that tier stay.
+        if (Input.GetMouseButtonUp(0) && !wait && !merged && !colorPillBool && PlayerPrefs.GetInt(mergeKey) == 0)
         {
             Creature c = other.GetComponent<Creature>();
             if (c != null && c.GetType() == GetType() && !c.merged && !c.wait && !c.colorPillBool)

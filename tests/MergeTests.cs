@@ -39,6 +39,19 @@ public class MergeTests
     }
 
     [Fact]
+    public void OnlyOnePairMergesWhenMoreOverlap()
+    {
+        Program p = Play.Launch();
+        for (int i = 0; i < 4; i++) p.Run("click commonSharkCoin 0");
+        Assert.Equal(4, Play.Count(p.gm.bg1Screen, "1"));
+        p.Run("drag 1 1#2");
+        p.Run("wait 1");
+        Assert.Equal(2, Play.Count(p.gm.bg1Screen, "1"));
+        Assert.Equal(1, Play.Count(p.gm.bg1Screen, "2"));
+        Assert.Equal(2, Play.Int("shark1"));
+    }
+
+    [Fact]
     public void SharksOfDifferentTiersDoNotMerge()
     {
         Program p = Restart(("shark1", 1), ("shark2", 1), ("shark3", 0), ("boxcount", 2));
