@@ -2,7 +2,6 @@
 // (wait, tap, drag, click, show, pref, quit), doing for a player what Unity's player does.
 using System;
 using System.Globalization;
-using System.IO;
 using UnityEngine;
 
 public class Program

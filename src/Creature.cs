@@ -13,6 +13,14 @@ public abstract class Creature : MonoBehaviour
     public GameObject alienshipobject;
     public bool merged;
 
+    /// <summary>
+    /// Free to merge: not merged yet, not paused, not under a pill (a pill's timer would be lost).
+    /// </summary>
+    public bool free
+    {
+        get { return !merged && !wait && !colorPillBool; }
+    }
+
     GameManager gm;
 
     bool paused;
@@ -41,7 +49,7 @@ public abstract class Creature : MonoBehaviour
     /// whose next tier lives in a full area (tier 6 and 12 sharks, tier 6 aliens): GameManager
     /// only opens NarwhalFullPopUp. In both cases the pair stays in the sea.
     /// </summary>
-    bool lastTier
+    bool staysInSea
     {
         get
         {
@@ -93,7 +101,7 @@ public abstract class Creature : MonoBehaviour
         }
 
         // A kept pair can merge again on a later release.
-        if (merged && lastTier)
+        if (merged && staysInSea)
         {
             merged = false;
         }
@@ -129,10 +137,10 @@ public abstract class Creature : MonoBehaviour
     {
         // One pair a tier at a time: while a pair waits in the key, other overlapping creatures of
         // that tier stay.
-        if (Input.GetMouseButtonUp(0) && !wait && !merged && !colorPillBool && PlayerPrefs.GetInt(mergeKey) == 0)
+        if (Input.GetMouseButtonUp(0) && free && PlayerPrefs.GetInt(mergeKey) == 0)
         {
             Creature c = other.GetComponent<Creature>();
-            if (c != null && c.GetType() == GetType() && !c.merged && !c.wait && !c.colorPillBool)
+            if (c != null && c.GetType() == GetType() && c.free)
             {
                 // Both merge at once, so the pair adds 2 to the key whichever gets the message
                 // first; the partner's own message then finds itself merged.
@@ -179,7 +187,7 @@ public abstract class Creature : MonoBehaviour
         // commonInstantiate places the new creature's child at vectorBoxPosition.
         gm.vectorBoxPosition = transform.localPosition;
 
-        if (!lastTier)
+        if (!staysInSea)
         {
             Destroy(transform.parent.gameObject);
         }

@@ -80,9 +80,8 @@ public partial class GameManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Merges the lowest tier of the six from firstTier that has two free sharks (the same rule as
-	/// a drag in Creature: not merged, not waiting, no pill). Update then does the merge. Returns
-	/// false when no pair is found.
+	/// Merges the lowest tier of the six from firstTier that has two free sharks (Creature.free, the
+	/// rule of a drag). Update then does the merge. Returns false when no pair is found.
 	/// </summary>
 	bool magnetMerge(int firstTier)
 	{
@@ -97,7 +96,7 @@ public partial class GameManager : MonoBehaviour {
 			Creature first = null;
 			for (int i = 0; i < tiers[t].Length; i++)
 			{
-				if (!tiers[t][i].merged && !tiers[t][i].wait && !tiers[t][i].colorPillBool)
+				if (tiers[t][i].free)
 				{
 					if (first == null)
 					{

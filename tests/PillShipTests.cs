@@ -12,7 +12,7 @@ public class PillShipTests
         PlayerPrefs.SetString("gameCoins", "20000");
         p.Run("click UpgradeClick");
         p.Run("click PillDeliveryCoinsClick");
-        GameObject pill = Object.Instantiate(p.gm.pills[colour], Vector3.zero, Quaternion.identity);
+        GameObject pill = Object.Instantiate(p.gm.pills[colour], new Vector3(0f, 0f, 0f), Quaternion.identity);
         pill.transform.parent = p.gm.bg1Screen.transform;
         pill.name = "pill";
         PlayerPrefs.SetInt("onlyonepill", 1);

@@ -239,7 +239,7 @@ public class ShopTests
         p.Run("click commonSharkCoin 0");
         Transform still = Scene.Find("1").transform;
         p.Run("wait 3");
-        Assert.Equal(Vector3.zero, still.localPosition);
+        Assert.Equal(new Vector3(0f, 0f, 0f), still.localPosition);
 
         PlayerPrefs.SetInt("tutorial4", 1);
         p.Run("click commonSharkCoin 0");

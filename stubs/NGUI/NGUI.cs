@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class UIWidget : MonoBehaviour
 {
-    public Color color = Color.white;
+    public Color color = new Color(1f, 1f, 1f);
 }
 
 public class UILabel : UIWidget
@@ -14,12 +14,10 @@ public class UILabel : UIWidget
 
 public class UI2DSprite : UIWidget { }
 
-/// <summary>Plays its frames at its rate and stops after the last unless it loops.</summary>
+/// <summary>Plays its (blank) frames at its rate and stops after the last.</summary>
 public class UI2DSpriteAnimation : MonoBehaviour
 {
-    public int framerate = 30;
-    public int frameCount = 10;
-    public bool loop;
+    const int framerate = 30, frameCount = 10;
     bool playing;
     float elapsed;
 
@@ -31,20 +29,16 @@ public class UI2DSpriteAnimation : MonoBehaviour
     {
         if (!playing) return;
         elapsed += Time.deltaTime;
-        if (!loop && elapsed * framerate >= frameCount) playing = false;
+        if (elapsed * framerate >= frameCount) playing = false;
     }
 }
 
-public class UITweener : MonoBehaviour
-{
-    public float duration = 1f;
-    protected float elapsed;
-}
-
 /// <summary>Scales its object from `from` to `to` over its duration.</summary>
-public class TweenScale : UITweener
+public class TweenScale : MonoBehaviour
 {
     public Vector3 from = new Vector3(1f, 1f, 1f), to = new Vector3(1f, 1f, 1f);
+    public float duration = 1f;
+    float elapsed;
 
     void Update()
     {

@@ -24,14 +24,12 @@ namespace Prime31
     public class AndroidNotificationConfiguration
     {
         public long secondsFromNow;
-        public string title, subtitle, tickerText, extraData, groupKey;
+        public string subtitle, extraData, groupKey;
 
         public AndroidNotificationConfiguration(long secondsFromNow, string title, string subtitle, string tickerText)
         {
             this.secondsFromNow = secondsFromNow;
-            this.title = title;
             this.subtitle = subtitle;
-            this.tickerText = tickerText;
         }
     }
 
@@ -50,10 +48,7 @@ namespace Prime31
         public static void openReviewPageInPlayStore(bool openedFromAppStore) { Engine.output("Review page opened"); }
     }
 
-    public class IAPProduct
-    {
-        public string productId, title, price;
-    }
+    public class IAPProduct { }
 
     public static class IAP
     {

@@ -141,7 +141,7 @@ namespace UnityEngine
             foreach (Invocation i in invocations.ToArray())
             {
                 if (i.dueAt > Time.time + 1e-6 || !invocations.Contains(i)) continue;
-                if (i.repeatRate >= 0f) i.dueAt += Math.Max(i.repeatRate, Time.deltaTime); else invocations.Remove(i);
+                i.dueAt += Math.Max(i.repeatRate, Time.deltaTime);
                 if (i.owner.destroyed || i.owner.gameObject.destroyed) { invocations.Remove(i); continue; }
                 // Inactive objects keep their schedule but the call is skipped.
                 if (!i.owner.gameObject.activeInHierarchy) continue;
@@ -315,7 +315,6 @@ namespace UnityEngine
             map[source.transform] = go.transform;
             go.transform.localPosition = source.transform.localPosition;
             go.transform.localScale = source.transform.localScale;
-            go.transform.localRotation = source.transform.localRotation;
             foreach (Component c in source.components)
             {
                 if (c is Transform || c.destroyed) continue;

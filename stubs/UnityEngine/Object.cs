@@ -50,7 +50,6 @@ namespace UnityEngine
             return (Object[])result;
         }
 
-        public override string ToString() { return name; }
     }
 
     public class GameObject : Object
@@ -140,7 +139,6 @@ namespace UnityEngine
         public T GetComponent<T>() where T : class { return owner.GetComponent<T>(); }
         public Component GetComponent(Type type) { return owner.GetComponent(type); }
         public T GetComponentInChildren<T>() where T : class { return owner.GetComponentInChildren<T>(); }
-        public void SendMessage(string methodName, object value = null) { owner.SendMessage(methodName, value); }
     }
 
     public class Transform : Component, IEnumerable
@@ -150,7 +148,6 @@ namespace UnityEngine
 
         public Vector3 localPosition;
         public Vector3 localScale = new Vector3(1f, 1f, 1f);
-        public Quaternion localRotation = Quaternion.identity;
 
         /// <summary>Setting the parent keeps the world position, as Unity's parent property does.</summary>
         public Transform parent
@@ -219,7 +216,6 @@ namespace UnityEngine
 
         public void StopCoroutine(string methodName) { Engine.StopCoroutine(this, methodName); }
         public void InvokeRepeating(string methodName, float time, float repeatRate) { Engine.Invoke(this, methodName, time, repeatRate); }
-        public void Invoke(string methodName, float time) { Engine.Invoke(this, methodName, time, -1f); }
         public void CancelInvoke(string methodName) { Engine.CancelInvoke(this, methodName); }
     }
 
@@ -258,7 +254,7 @@ namespace UnityEngine
         public Ray ScreenPointToRay(Vector3 pos)
         {
             Vector3 c = transform.position;
-            return new Ray(new Vector3(c.x + pos.x - Screen.width / 2f, c.y + pos.y - Screen.height / 2f, c.z), new Vector3(0f, 0f, 1f));
+            return new Ray(new Vector3(c.x + pos.x - Screen.width / 2f, c.y + pos.y - Screen.height / 2f, c.z));
         }
 
         public Vector3 WorldToScreenPoint(Vector3 pos)
