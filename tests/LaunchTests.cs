@@ -44,9 +44,8 @@ public class LaunchTests
     internal static Program PastTutorial()
     {
         Program p = Play.Launch();
-        foreach (string command in new[] { "wait 2", "tap box(Clone)", "wait 1", "click commonSharkCoin 0", "wait 1",
-            "drag 1 1#2", "wait 1", "click mergePopupClose", "click UpgradeClick", "click NarwhalDeliveryCoinsClick", "wait 1" })
-            p.Run(command);
+        Play.Run(p, "wait 2", "tap box(Clone)", "wait 1", "click commonSharkCoin 0", "wait 1",
+            "drag 1 1#2", "wait 1", "click mergePopupClose", "click UpgradeClick", "click NarwhalDeliveryCoinsClick", "wait 1");
         return p;
     }
 

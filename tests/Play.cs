@@ -24,6 +24,8 @@ public static class Play
         return p;
     }
 
+    public static void Run(Program p, params string[] commands) { foreach (string c in commands) p.Run(c); }
+
     public static int Int(string key) { return PlayerPrefs.GetInt(key); }
     public static double Number(string key) { return double.Parse(PlayerPrefs.GetString(key)); }
 

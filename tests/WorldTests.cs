@@ -15,32 +15,30 @@ public class WorldTests : IDisposable
 
     public void Dispose() { Engine.output = Console.WriteLine; }
 
-    static void Run(Program p, params string[] commands) { foreach (string c in commands) p.Run(c); }
-
     [Fact]
     public void WorldSwitchShowsItsScreenAfterTheWarpAndAnInterstitial()
     {
         Program p = Play.Launch();
         GameManager gm = p.gm;
-        Run(p, "click marsClick");
+        Play.Run(p, "click marsClick");
         Assert.False(gm.bgAlien1Screen.activeSelf);
-        Run(p, "wait 1.1");
+        Play.Run(p, "wait 1.1");
         Assert.True(gm.bgAlien1Screen.activeSelf && gm.mars.activeSelf && gm.MusicClips[3].activeSelf);
         Assert.False(gm.bg1Screen.activeSelf);
         Assert.Equal(1, Play.Int("tutorial16"));
-        Run(p, "click titansClick", "wait 1.1");
+        Play.Run(p, "click titansClick", "wait 1.1");
         Assert.True(gm.titansScreen.activeSelf && gm.titanbar.activeSelf);
         Assert.False(gm.bgAlien1Screen.activeSelf);
         // Leaving the titans before the first Atuna: nothing happens, no ad.
-        Run(p, "click earthClick", "wait 1.1");
+        Play.Run(p, "click earthClick", "wait 1.1");
         Assert.True(gm.titansScreen.activeSelf);
         Assert.False(gm.bg1Screen.activeSelf);
         PlayerPrefs.SetInt("Atuna1", 1);
-        Run(p, "click earthClick", "wait 1.1");
+        Play.Run(p, "click earthClick", "wait 1.1");
         Assert.True(gm.bg1Screen.activeSelf && gm.earth.activeSelf);
         Assert.False(gm.titansScreen.activeSelf);
         Assert.Equal(3, lines.Count(l => l.Contains("interstitial") && l.EndsWith("shown")));
-        Run(p, "click sliderUpandDown");
+        Play.Run(p, "click sliderUpandDown");
         Assert.Equal(1, Play.Int("slider"));
         Assert.Equal(0, Engine.errors);
     }
@@ -50,22 +48,22 @@ public class WorldTests : IDisposable
     {
         Program p = Play.Launch();
         GameManager gm = p.gm;
-        Run(p, "click titansClick", "wait 1.1", "click TitansSpeciesClick");
+        Play.Run(p, "click titansClick", "wait 1.1", "click TitansSpeciesClick");
         // Elmera needs 2 suns, there is 1: nothing is bought.
-        Run(p, "click ElmeraClick");
+        Play.Run(p, "click ElmeraClick");
         Assert.Equal(1, Play.Number("totalsuns"));
         Assert.Equal(0, Play.Int("Elmera1"));
         Assert.False(gm.NewTitanPopup.activeSelf);
-        Run(p, "click AtunaClick");
+        Play.Run(p, "click AtunaClick");
         Assert.Equal(0, Play.Number("totalsuns"));
         Assert.Equal("0", gm.gamesSunslabel.text);
         Assert.Equal(10, Play.Number("titanBonus"));
         Assert.EndsWith("+ 10 %", gm.gamePerSecondLabel.text);
-        Run(p, "click totalAllTitansClose");
+        Play.Run(p, "click totalAllTitansClose");
         Assert.True(gm.NewTitanPopup.activeSelf);
         Assert.Equal("Atuna", gm.newTitannameLabel.text);
         PlayerPrefs.SetString("totalsuns", "14");
-        Run(p, "click SelaClick", "click AtunaClick");
+        Play.Run(p, "click SelaClick", "click AtunaClick");
         Assert.Equal(0, Play.Number("totalsuns"));
         Assert.Equal(50, Play.Number("titanBonus"));
         Assert.Equal(1, Play.Int("Atuna2"));
@@ -77,18 +75,18 @@ public class WorldTests : IDisposable
     {
         Program p = Play.Launch();
         GameManager gm = p.gm;
-        Run(p, "tap box(Clone)", "wait 1");
+        Play.Run(p, "tap box(Clone)", "wait 1");
         Assert.Equal(1, Play.Count(gm.bg1Screen, "1"));
         PlayerPrefs.SetString("gameCoins", "90000");
         PlayerPrefs.SetInt("stars", 3);
-        Run(p, "click recreteUniverseClick", "click recreteUniverseNoClick");
+        Play.Run(p, "click recreteUniverseClick", "click recreteUniverseNoClick");
         Assert.False(gm.recreateUniversePopup.activeSelf);
         Assert.Equal(0, Play.Int("totalrecreation"));
         Assert.Equal(3, Play.Int("stars"));
-        Run(p, "click recreteUniverseClick", "click recreteUniverseYesClick");
+        Play.Run(p, "click recreteUniverseClick", "click recreteUniverseYesClick");
         Assert.Contains("Movie: doomsday.mp4", lines);
         Assert.False(gm.recreateUniversePopup.activeSelf);
-        Run(p, "wait 6");
+        Play.Run(p, "wait 6");
         Assert.Equal(0, Play.Count(gm.bg1Screen, "1"));
         Assert.Equal(new[] { 1, 0, 0, 0 }, new[] { Play.Int("totalrecreation"), Play.Int("stars"), Play.Int("shark1"), Play.Int("boxcount") });
         Assert.Equal(new double[] { 2, 3000, 5, 0 }, new[] { Play.Number("totalsuns"), Play.Number("gameCoins"), Play.Number("gameDaimond"), Play.Number("gamePerSecondValue") });
@@ -103,33 +101,33 @@ public class WorldTests : IDisposable
         GameManager gm = p.gm;
         foreach (string key in new[] { "tutorial7", "shark1Popup", "shark2Popup" }) PlayerPrefs.SetInt(key, 1);
         PlayerPrefs.SetString("gameDaimond", "2");
-        Run(p, "click OutfitClick");
+        Play.Run(p, "click OutfitClick");
         Assert.True(gm.scrollOutfit.activeSelf && gm.sharkOutfitObjects[0].activeSelf);
-        Run(p, "click DetectiveHatTryClick");
+        Play.Run(p, "click DetectiveHatTryClick");
         Assert.True(gm.shark1Outfits[8].activeSelf);
         Assert.Equal(0, Play.Int("sharks0c8"));
         // Too little: angel halo costs 50000 coins, there are 3000.
-        Run(p, "click angelhaloClick");
+        Play.Run(p, "click angelhaloClick");
         Assert.True(gm.storePopUp.activeSelf);
         Assert.Equal(3000, Play.Number("gameCoins"));
-        Run(p, "click storePopupNoClick", "click DetectiveHatClick");
+        Play.Run(p, "click storePopupNoClick", "click DetectiveHatClick");
         Assert.Equal(1, Play.Number("gameDaimond"));
         Assert.Equal(new[] { 1, 1 }, new[] { Play.Int("ispurchaseds0c8"), Play.Int("sharks0c8") });
         Assert.True(gm.outfitUse[2].activeSelf && gm.outfitRemoveBtn.activeSelf);
         // Bought twice: the store popup opens, nothing is charged.
-        Run(p, "click DetectiveHatClick");
+        Play.Run(p, "click DetectiveHatClick");
         Assert.True(gm.storePopUp.activeSelf);
         Assert.Equal(1, Play.Number("gameDaimond"));
-        Run(p, "click outfitRemoveClick");
+        Play.Run(p, "click outfitRemoveClick");
         Assert.False(gm.shark1Outfits[8].activeSelf);
         Assert.Equal(0, Play.Int("sharks0c8"));
-        Run(p, "click DetectiveHatUseClick");
+        Play.Run(p, "click DetectiveHatUseClick");
         Assert.True(gm.shark1Outfits[8].activeSelf);
         Assert.Equal(1, Play.Int("sharks0c8"));
         // Next stops before the undiscovered third shark, Back at the first.
-        Run(p, "click OutfitNextClick", "click OutfitNextClick");
+        Play.Run(p, "click OutfitNextClick", "click OutfitNextClick");
         Assert.True(gm.sharkOutfitObjects[1].activeSelf);
-        Run(p, "click OutfitBackClick", "click OutfitBackClick");
+        Play.Run(p, "click OutfitBackClick", "click OutfitBackClick");
         Assert.True(gm.sharkOutfitObjects[0].activeSelf);
         Assert.False(gm.sharkOutfitObjects[1].activeSelf);
         Assert.Equal(0, Engine.errors);
@@ -142,28 +140,28 @@ public class WorldTests : IDisposable
         GameManager gm = p.gm;
         PlayerPrefs.SetInt("shark1Popup", 1);
         PlayerPrefs.SetInt("shark2Popup", 1);
-        Run(p, "click speciesPediaClick", "click sharkpediaAlienTabClick", "click sharkpediaEarthBackClick");
+        Play.Run(p, "click speciesPediaClick", "click sharkpediaAlienTabClick", "click sharkpediaEarthBackClick");
         Assert.True(gm.speciesPedia.activeSelf && gm.sharkpediaEarthTabObject.activeSelf && gm.sharkpediaEarthObjects[0].activeSelf);
         Assert.False(gm.sharkpediaAlienTabObject.activeSelf);
-        Run(p, "click sharkpediaEarthNextClick", "click sharkpediaEarthNextClick");
+        Play.Run(p, "click sharkpediaEarthNextClick", "click sharkpediaEarthNextClick");
         Assert.True(gm.sharkpediaEarthObjects[1].activeSelf);
         Assert.False(gm.sharkpediaEarthObjects[2].activeSelf);
-        Run(p, "click sharkpediaEarthBackClick");
+        Play.Run(p, "click sharkpediaEarthBackClick");
         Assert.True(gm.sharkpediaEarthObjects[0].activeSelf);
         for (int n = 1; n <= 19; n++) PlayerPrefs.SetInt("shark" + n + "Popup", 1);
         foreach (string titan in new[] { "Atuna", "Ova", "Elmera", "Odes", "Rubus", "Sela" }) PlayerPrefs.SetInt(titan + "1", 1);
         for (int n = 1; n <= 11; n++) PlayerPrefs.SetInt("alien" + n + "Popup", 1);
-        for (int i = 0; i < 30; i++) Run(p, "click sharkpediaEarthNextClick");
+        for (int i = 0; i < 30; i++) Play.Run(p, "click sharkpediaEarthNextClick");
         Assert.True(gm.sharkpediaEarthObjects[24].activeSelf);
         Assert.False(gm.sharkpediaEarthNext.activeSelf);
-        Run(p, "click sharkpediaAlienTabClick");
+        Play.Run(p, "click sharkpediaAlienTabClick");
         Assert.True(gm.sharkpediaAlienTabObject.activeSelf && gm.sharkpediaAlienObjects[0].activeSelf);
-        for (int i = 0; i < 15; i++) Run(p, "click sharkpediaAlienNextClick");
+        for (int i = 0; i < 15; i++) Play.Run(p, "click sharkpediaAlienNextClick");
         Assert.True(gm.sharkpediaAlienObjects[10].activeSelf);
         Assert.False(gm.sharkpediaMarsNext.activeSelf);
-        Run(p, "click sharkpediaAlienBackClick");
+        Play.Run(p, "click sharkpediaAlienBackClick");
         Assert.True(gm.sharkpediaAlienObjects[9].activeSelf);
-        Run(p, "click sharkpediaEarthTabClick");
+        Play.Run(p, "click sharkpediaEarthTabClick");
         Assert.True(gm.sharkpediaEarthObjects[0].activeSelf && gm.sharkpediaEarthTabObject.activeSelf);
         Assert.Equal(0, Engine.errors);
     }
@@ -173,18 +171,18 @@ public class WorldTests : IDisposable
     {
         Program p = Play.Launch();
         GameManager gm = p.gm;
-        Run(p, "wait 31");
+        Play.Run(p, "wait 31");
         Assert.True(gm.AchivementPopupOkay.activeSelf);
         Assert.Equal("Patience", gm.achivementLabel.text);
         Assert.Equal(1, Play.Int("achivement15"));
-        Run(p, "click AchivementPopupOkayClick");
+        Play.Run(p, "click AchivementPopupOkayClick");
         Assert.False(gm.AchivementPopupOkay.activeSelf);
         Assert.Equal(0, Play.Number("gameDaimond"));
-        Run(p, "wait 2");
+        Play.Run(p, "wait 2");
         Assert.Equal(1, Play.Number("gameDaimond"));
         Assert.Equal("1", gm.gameDiamondLabel.text);
         // Once unlocked, it does not come back.
-        Run(p, "wait 31");
+        Play.Run(p, "wait 31");
         Assert.False(gm.AchivementPopupOkay.activeSelf);
         Assert.Equal(0, Engine.errors);
     }
@@ -195,20 +193,20 @@ public class WorldTests : IDisposable
         Program p = Play.Launch();
         GameManager gm = p.gm;
         Assert.True(gm.gamehandboxClick.activeSelf);
-        Run(p, "tap box(Clone)", "wait 1");
+        Play.Run(p, "tap box(Clone)", "wait 1");
         Assert.True(gm.newPopupNaewhal[0].activeSelf && gm.gamehandspecieswaitclick.activeSelf);
         Assert.False(gm.gamehandboxClick.activeSelf);
-        Run(p, "click commonSharkCoin 0", "wait 1", "drag 1 1#2", "wait 1");
+        Play.Run(p, "click commonSharkCoin 0", "wait 1", "drag 1 1#2", "wait 1");
         Assert.True(gm.mergePopup.activeSelf);
-        Run(p, "click mergePopupClose", "wait 1");
+        Play.Run(p, "click mergePopupClose", "wait 1");
         Assert.True(gm.gamehandtutorialtoupgrade.activeSelf);
         // Outfits stay shut until the upgrade step.
-        Run(p, "click OutfitClick");
+        Play.Run(p, "click OutfitClick");
         Assert.False(gm.scrollOutfit.activeSelf);
-        Run(p, "click UpgradeClick", "wait 1");
+        Play.Run(p, "click UpgradeClick", "wait 1");
         Assert.False(gm.gamehandtutorialtoupgrade.activeSelf);
         Assert.True(gm.gamehandtutorialupdradeClick.activeSelf);
-        Run(p, "click NarwhalDeliveryCoinsClick");
+        Play.Run(p, "click NarwhalDeliveryCoinsClick");
         Assert.Equal(new[] { 1, 1, 1 }, new[] { Play.Int("tutorial7"), Play.Int("tutorial8"), Play.Int("tutorialfinish") });
         Assert.Equal(0, Engine.errors);
     }
@@ -217,19 +215,19 @@ public class WorldTests : IDisposable
     public void SoundAndMusicOffSurviveARestartOnceTheTutorialIsDone()
     {
         Program p = Play.Launch();
-        Run(p, "click SoundOff");
+        Play.Run(p, "click SoundOff");
         p.Quit();
         p = Play.Launch(false);
         Assert.Equal(0, Play.Int("sound"));
         PlayerPrefs.SetInt("tutorialfinish", 1);
-        Run(p, "click SoundOff", "click MusicOff");
+        Play.Run(p, "click SoundOff", "click MusicOff");
         Assert.True(p.gm.soundon.activeSelf && p.gm.musicon.activeSelf);
         p.Quit();
         p = Play.Launch(false);
         Assert.Equal(new[] { 1, 1 }, new[] { Play.Int("sound"), Play.Int("music") });
         Assert.False(p.gm.cam.GetComponent<AudioSource>().enabled);
         Assert.False(p.gm.mainaud.activeSelf);
-        Run(p, "click SoundOn", "click MusicOn");
+        Play.Run(p, "click SoundOn", "click MusicOn");
         Assert.True(p.gm.cam.GetComponent<AudioSource>().enabled && p.gm.mainaud.activeSelf);
         Assert.Equal(new[] { 0, 0 }, new[] { Play.Int("sound"), Play.Int("music") });
         Assert.Equal(0, Engine.errors);
@@ -243,11 +241,11 @@ public class WorldTests : IDisposable
         Assert.Contains("[0 items]", lines);
         // Before the tutorial is done, Yes only closes the popup.
         gm.storePopUp.SetActive(true);
-        Run(p, "click storePopupYesClick");
+        Play.Run(p, "click storePopupYesClick");
         Assert.False(gm.storePopUp.activeSelf || gm.scrollShop.activeSelf);
         PlayerPrefs.SetInt("tutorialfinish", 1);
         gm.storePopUp.SetActive(true);
-        Run(p, "click storePopupYesClick");
+        Play.Run(p, "click storePopupYesClick");
         Assert.False(gm.storePopUp.activeSelf);
         Assert.True(gm.speciesUpgradeOutfitShop.activeSelf && gm.scrollShop.activeSelf);
         Assert.Equal(0, Play.Int("purchasednoadsSE"));
@@ -282,14 +280,14 @@ public class WorldTests : IDisposable
     {
         Program p = Play.Launch();
         lines.Clear();
-        Run(p, "click rateUs", "click feedback", "click LikeUs");
+        Play.Run(p, "click rateUs", "click feedback", "click LikeUs");
         Assert.Equal(new[] { "Review page opened", "OpenURL: https://forms.example/feedback", "OpenURL: https://social.example/studio/" }, lines);
         lines.Clear();
-        Run(p, "click moreGamesClick");
+        Play.Run(p, "click moreGamesClick");
         Assert.True(p.gm.moreGamesPopup.activeSelf);
         string[] links = typeof(GameManager).GetMethods().Select(m => m.Name)
             .Where(n => n.StartsWith("moreGames") && n != "moreGamesClick" && n != "moreGamesPopupClose").ToArray();
-        foreach (string link in links) Run(p, "click " + link);
+        foreach (string link in links) Play.Run(p, "click " + link);
         Assert.Equal(8, links.Length);
         Assert.Equal(8, lines.Where(l => l.StartsWith("OpenURL: http://bit.ly/")).Distinct().Count());
         Assert.Equal(0, Engine.errors);
@@ -300,8 +298,8 @@ public class WorldTests : IDisposable
     {
         Program p = Play.Launch();
         PlayerPrefs.SetInt("tutorialfinish", 1);
-        Run(p, "click SoundOff");
-        Run(p, "click Reset");
+        Play.Run(p, "click SoundOff");
+        Play.Run(p, "click Reset");
         Assert.True(Engine.quitRequested);
         Assert.False(PlayerPrefs.HasKey("tutorialfinish") || PlayerPrefs.HasKey("sound"));
         p.Quit();
@@ -330,12 +328,12 @@ public class WorldTests : IDisposable
         foreach (var (close, popup) in popups)
         {
             popup.SetActive(true);
-            Run(p, "click " + close);
+            Play.Run(p, "click " + close);
             Assert.False(popup.activeSelf, close);
         }
         // The titan tutorial popup follows only the first new-titan popup.
         gm.NewTitanPopup.SetActive(true);
-        Run(p, "click NewTitanPopupClose");
+        Play.Run(p, "click NewTitanPopupClose");
         Assert.False(gm.TitanPopup.activeSelf);
         Assert.Equal(1, Play.Int("tutorial14"));
         Assert.Equal(0, Engine.errors);
