@@ -14,6 +14,12 @@ public abstract class Creature : MonoBehaviour
     public bool merged;
 
     /// <summary>
+    /// True from a press that hits this creature's collider until the next press: the creature the
+    /// player carries. A release merges a pair only when it holds the carried creature.
+    /// </summary>
+    bool carried;
+
+    /// <summary>
     /// Free to merge: not merged yet, not paused, not under a pill (a pill's timer would be lost).
     /// </summary>
     public bool free
@@ -49,7 +55,7 @@ public abstract class Creature : MonoBehaviour
     /// whose next tier lives in a full area (tier 6 and 12 sharks, tier 6 aliens): GameManager
     /// only opens NarwhalFullPopUp. In both cases the pair stays in the sea.
     /// </summary>
-    bool staysInSea
+    public bool staysInSea
     {
         get
         {
@@ -68,6 +74,13 @@ public abstract class Creature : MonoBehaviour
 
     void Update()
     {
+        // The press finds its creature as GameManager.Update finds a tapped crate.
+        if (Input.GetMouseButtonDown(0))
+        {
+            RaycastHit hit;
+            carried = Physics.Raycast(gm.myCamera.ScreenPointToRay(Input.mousePosition), out hit, 20.0f) && hit.transform == transform;
+        }
+
         // While paused by a red pill the creature keeps the place it had when the pause began.
         if (wait)
         {
@@ -130,8 +143,8 @@ public abstract class Creature : MonoBehaviour
     }
 
     /// <summary>
-    /// Runs on the frame the left button is released: two creatures of exactly the same tier,
-    /// neither paused nor under a pill, merge together.
+    /// Runs on the frame the left button is released: the carried creature and one of exactly its
+    /// tier, neither paused nor under a pill, merge together.
     /// </summary>
     void OnTriggerStay(Collider other)
     {
@@ -140,13 +153,25 @@ public abstract class Creature : MonoBehaviour
         if (Input.GetMouseButtonUp(0) && free && PlayerPrefs.GetInt(mergeKey) == 0)
         {
             Creature c = other.GetComponent<Creature>();
-            if (c != null && c.GetType() == GetType() && c.free)
+            if (c != null && c.GetType() == GetType() && c.free && (carried || c.carried))
             {
                 // Both merge at once, so the pair adds 2 to the key whichever gets the message
                 // first; the partner's own message then finds itself merged.
                 Merge();
                 c.Merge();
             }
+        }
+    }
+
+    /// <summary>
+    /// An alien that stops touching another creature clears the merge keys, as SharkTriggerPillsN
+    /// does for the sharks, so a pair kept by a full area can merge later.
+    /// </summary>
+    void OnTriggerExit(Collider other)
+    {
+        if (isAlien)
+        {
+            gm.commonSharpsResetValues();
         }
     }
 

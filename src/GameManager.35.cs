@@ -81,7 +81,8 @@ public partial class GameManager : MonoBehaviour {
 
 	/// <summary>
 	/// Merges the lowest tier of the six from firstTier that has two free sharks (Creature.free, the
-	/// rule of a drag). Update then does the merge. Returns false when no pair is found.
+	/// rule of a drag) whose merge can happen (not Creature.staysInSea). Update then does the merge.
+	/// Returns false when no pair is found.
 	/// </summary>
 	bool magnetMerge(int firstTier)
 	{
@@ -96,7 +97,7 @@ public partial class GameManager : MonoBehaviour {
 			Creature first = null;
 			for (int i = 0; i < tiers[t].Length; i++)
 			{
-				if (tiers[t][i].free)
+				if (tiers[t][i].free && !tiers[t][i].staysInSea)
 				{
 					if (first == null)
 					{

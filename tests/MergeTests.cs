@@ -109,4 +109,63 @@ public class MergeTests
         Assert.True(gm.bg4Screen.activeSelf);
         Assert.False(gm.bg3Screen.activeSelf);
     }
+
+    /// <summary>Issue 11: a release merges only the pair holding the creature the player carried.</summary>
+    [Fact]
+    public void OnlyTheCarriedSharkMergesOnARelease()
+    {
+        Program p = Restart(("shark2", 2), ("boxcount", 2));
+        Scene.Find("2").transform.position = Scene.Find("2#2").transform.position = new Vector3(200f, 100f, 0f);
+        p.Run("tap mainPanel");
+        Assert.Equal(2, Play.Count(p.gm.bg1Screen, "2"));
+        GameObject pill = Object.Instantiate(p.gm.pills[3], new Vector3(0f, 0f, 0f), Quaternion.identity);
+        pill.transform.parent = p.gm.bg1Screen.transform;
+        pill.name = "pill";
+        PlayerPrefs.SetInt("onlyonepill", 1);
+        p.Run("drag pill 2");
+        Assert.Equal(2, Play.Count(p.gm.bg1Screen, "2"));
+        p.Run("wait " + (Play.Int("PillEffect") + 1));
+        Assert.Equal(0, Play.Int("onlyonepill"));
+        // An edge bounce leaves a shark's collider off until the next release, and a press finds
+        // no creature through it.
+        p.Run("tap mainPanel");
+        p.Run("drag 2 2#2");
+        p.Run("wait 1");
+        Assert.Equal(1, Play.Int("shark3"));
+    }
+
+    /// <summary>Issue 11: a tier-6 alien pair kept by a full second alien area clears its key when
+    /// it separates, so the popup stays closed and the pair merges once there is room.</summary>
+    [Fact]
+    public void AnAlienPairKeptByAFullAreaMergesOnceThereIsRoom()
+    {
+        Program p = Restart(("alien6", 2), ("aliencount", 2), ("aliencount1", 16), ("firstsharkGiven", 1));
+        p.Run("click marsClick");
+        p.Run("wait 2");
+        p.Run("drag 1.6 1.6#2");
+        p.Run("wait 1");
+        Assert.True(p.gm.NarwhalFullPopUp.activeSelf);
+        Scene.Find("1.6").transform.position = new Vector3(-250f, -150f, 0f);
+        Scene.Find("1.6#2").transform.position = new Vector3(250f, 150f, 0f);
+        p.Run("wait 1");
+        p.Run("click NarwhalFullPopUpclose");
+        p.Run("wait 1");
+        Assert.False(p.gm.NarwhalFullPopUp.activeSelf);
+        PlayerPrefs.SetInt("aliencount1", 15);
+        p.Run("drag 1.6 1.6#2");
+        p.Run("wait 1");
+        Assert.Equal(1, Play.Int("alien7"));
+    }
+
+    /// <summary>Issue 11: a magnet passes over a pair whose next sea is full.</summary>
+    [Fact]
+    public void AMagnetPassesOverAPairWhoseNextSeaIsFull()
+    {
+        Program p = Restart(("shark3", 2), ("shark6", 2), ("boxcount", 5), ("boxcount1", 16),
+            ("NarwhalMagnetActivate", 1), ("NarwhalMagnet", 3));
+        p.Run("wait 10");
+        Assert.Equal(1, Play.Int("shark4"));
+        Assert.Equal(2, Play.Int("shark6"));
+        Assert.False(p.gm.NarwhalFullPopUp.activeSelf);
+    }
 }
