@@ -1,5 +1,5 @@
 // The start: builds the scene, runs the game, and reads one command a line from standard input
-// (wait, tap, drag, click, show, pref, quit), doing for a player what Unity's player does.
+// (wait, tap, drag, click, close, show, pref, quit), doing for a player what Unity's player does.
 using System;
 using System.Globalization;
 using UnityEngine;
@@ -85,6 +85,16 @@ public class Program
         if (!Engine.quitRequested) Engine.Frame();
     }
 
+    /// <summary>A close button the scene wires to hide its panel (the Earth shop, the Sharkpedia, the
+    /// submarine popup): hides the named object.</summary>
+    public void Close(string name)
+    {
+        GameObject panel = Scene.Find(name);
+        if (panel == null) { Console.WriteLine("error: no object named " + name); return; }
+        panel.SetActive(false);
+        Engine.Frame();
+    }
+
     public void Show()
     {
         foreach (GameObject go in Engine.SceneObjects())
@@ -121,6 +131,7 @@ public class Program
                     else if (w[0] == "tap") Tap(go); else Drag(go, onto);
                     break;
                 case "click": Click(w[1], w.Length > 2 ? w[2] : null); break;
+                case "close": Close(w[1]); break;
                 case "show": Show(); break;
                 case "pref":
                     Console.WriteLine(w[1] + " = " + (PlayerPrefs.HasKey(w[1]) ? PlayerPrefs.GetString(w[1]) != "" ? PlayerPrefs.GetString(w[1]) : PlayerPrefs.GetInt(w[1]).ToString() : "(none)"));

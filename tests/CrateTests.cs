@@ -50,4 +50,18 @@ public class CrateTests
         Assert.Equal(16, Play.Int("boxcount"));
         Assert.Equal(2, Play.Count(p.gm.bg1Screen, "box(Clone)"));
     }
+
+    /// <summary>Issue 12: the Earth shop, left open by the tutorial, closes with its button and a
+    /// delivered crate opens.</summary>
+    [Fact]
+    public void ClosingTheEarthShopLetsADeliveredCrateOpen()
+    {
+        Program p = LaunchTests.PastTutorial();
+        p.Run("wait 12");
+        p.Run("tap box(Clone)");
+        Assert.Equal(1, Play.Int("Surprise"));
+        p.Run("close speciesUpgradeOutfitShop");
+        p.Run("tap box(Clone)");
+        Assert.Equal(2, Play.Int("Surprise"));
+    }
 }
