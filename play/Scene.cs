@@ -112,6 +112,7 @@ public static class Scene
             go.AddComponent<BoxCollider>().size = new Vector3(100f, 100f, 1f);
             go.AddComponent<BoxMovement>();
         }
+        if (name == "eggAnimation") go.AddComponent<BoxMovement>();
         if (name == "boxAnimation" || name == "fuse" || name == "blast") go.AddComponent<DestroyBox>();
         if (name.EndsWith("Duplicate")) go.AddComponent<DestroyDuplicate>();
         if (name == "holyNarwhalStar") go.AddComponent<starMovement>();

@@ -162,4 +162,31 @@ public partial class GameManager : MonoBehaviour {
 			}
 		}
 	}
+
+	/// <summary>
+	/// The egg copy that waitTillEggburst drops hatches after its burst into an alien at the egg's
+	/// place, its tier rolled from "AlienEggQuality" as DailyrewardCheck rolls a crate from
+	/// "CrateQuality": quality q gives tiers 1..q+1, each as likely.
+	/// </summary>
+	IEnumerator eggHatch(GameObject egg)
+	{
+		yield return new WaitForSeconds(2f);
+		int value = Random.Range(0, PlayerPrefs.GetInt("AlienEggQuality") + 1);
+		vectorBoxPosition = egg.transform.localPosition;
+		Destroy(egg);
+		commonAlienInstantiate(value);
+		PlayerPrefs.SetInt("alien" + (value + 1), PlayerPrefs.GetInt("alien" + (value + 1)) + 1);
+		PlayerPrefs.SetInt("alien1Popup", 1);
+	}
+
+	/// <summary>
+	/// The aliens' commonShark: every alien that appears adds its tier's "alienBenifit" to the
+	/// rubies timerAlienFun pays every minute.
+	/// </summary>
+	void commonAlien(int value)
+	{
+		double tempRPM = double.Parse(PlayerPrefs.GetString("gameRubiesPerSecondValue")) + double.Parse(PlayerPrefs.GetString("alienBenifit" + value));
+		PlayerPrefs.SetString("gameRubiesPerSecondValue", "" + tempRPM);
+		gameRubiesPerSecondLabel.text = Calculations(PlayerPrefs.GetString("gameRubiesPerSecondValue")) + "  Emeralds/Min";
+	}
 }

@@ -379,6 +379,7 @@ public partial class GameManager : MonoBehaviour
         // Random.Range with int arguments excludes the upper bound, so the egg's x lands in
         // -325..324 at a fixed height of 600 above the area.
         myObject.transform.localPosition = new Vector3(Random.Range(-325, 325), 600, 0);
+        StartCoroutine(eggHatch(myObject));
 
         // Each hatched egg raises the ruby price of the next one by 1, e.g. an eggCost of 10
         // becomes 11. The label shows the raw string without Calculations formatting.

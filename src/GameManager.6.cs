@@ -494,6 +494,7 @@ public partial class GameManager : MonoBehaviour {
 		tImage.name = ("1."+(value+1)).ToString();
 		tImage.transform.GetChild (0).name = ("1."+(value+1)).ToString();
 		commonSharpsResetValues ();
+		commonAlien (value);
 		PlayerPrefs.SetInt ("alienstats"+value,PlayerPrefs.GetInt ("alienstats"+value) + 1);
 		alienScripts ();
 	}

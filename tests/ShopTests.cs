@@ -66,6 +66,27 @@ public class ShopTests
         Assert.Equal(0, Engine.errors);
     }
 
+    /// <summary>Issue 13: an egg hatches into an alien that earns rubies every minute.</summary>
+    [Fact]
+    public void AnEggHatchesIntoAnAlienThatEarnsRubies()
+    {
+        Program p = LaunchTests.PastTutorial();
+        p.Run("click marsClick");
+        p.Run("wait 2");
+        p.Run("click eggBtnClick");
+        p.Run("wait 3");
+        GameManager gm = p.gm;
+        Assert.Equal(0, Play.Count(gm.bgAlien1Screen, "eggAnimation(Clone)"));
+        Assert.NotNull(Scene.Find("1.1"));
+        Assert.Equal(1, Play.Int("alien1"));
+        Assert.Equal(1, Play.Int("alien1Popup"));
+        Assert.Equal("1.9  Emeralds/Min", gm.gameRubiesPerSecondLabel.text);
+        p.Quit();
+        gm = Play.Launch(false).gm;
+        Assert.Equal(1, Play.Count(gm.bgAlien1Screen, "1.1"));
+        Assert.Equal("1.9  Emeralds/Min", gm.gameRubiesPerSecondLabel.text);
+    }
+
     [Fact]
     public void EveryUpgradeRowBuysToItsMaximumAndAPoorPlayerGetsTheStore()
     {
