@@ -2,9 +2,9 @@ using UnityEngine;
 using System.Collections;
 
 /// <summary>
-/// On the crate prefab, and on the alien egg, which falls the same way. A crate delivered at y = 600
-/// sinks to a random resting depth, then becomes a resting Box. A crate the code placed in the sea itself (the first tutorial crate at y = 200)
-/// stays where it was put.
+/// On the crate prefab, and on the alien egg, which falls the same way. A crate delivered at
+/// y = 600 sinks to a random resting depth, then becomes a resting Box. A crate the code placed in
+/// the sea itself (the first tutorial crate at y = 200) stays where it was put.
 /// </summary>
 public class BoxMovement : MonoBehaviour
 {

@@ -148,9 +148,7 @@ public abstract class Creature : MonoBehaviour
     /// </summary>
     void OnTriggerStay(Collider other)
     {
-        // One pair a tier at a time: while a pair waits in the key, other overlapping creatures of
-        // that tier stay.
-        if (Input.GetMouseButtonUp(0) && free && PlayerPrefs.GetInt(mergeKey) == 0)
+        if (Input.GetMouseButtonUp(0) && free)
         {
             Creature c = other.GetComponent<Creature>();
             if (c != null && c.GetType() == GetType() && c.free && (carried || c.carried))
