@@ -44,13 +44,13 @@ public class Alien4Movement : MonoBehaviour {
 
 
 
-		// timer is incremented first, so 0 is seen only after the reset at 31; that tick applies
+		// timer is incremented first, so the left-facing half starts at 1; that tick applies
 		// the -20 nudge.
 		if (timer >= 0 && timer <= 15) {
 			transform.localScale = new Vector3(1,1,1);
 			moveleft = true;
 			moveright = false;
-			if(timer == 0){
+			if(timer == 1){
 				transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y - 20, transform.localPosition.z);
 
 			}
