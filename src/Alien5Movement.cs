@@ -43,13 +43,13 @@ public class Alien5Movement : MonoBehaviour {
 
 
 
-		// Because of the prior increment, timer is 0 only right after the reset at 31, when the
+		// Because of the prior increment, the first tick of each cycle sees timer at 1, when the
 		// +20 nudge applies.
 		if (timer >= 0 && timer <= 15) {
 			transform.localScale = new Vector3(1,1,1);
 			moveleft = true;
 			moveright = false;
-			if(timer == 0){
+			if(timer == 1){
 				transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);
 
 			}
