@@ -64,7 +64,7 @@ public class Alien8Movement : MonoBehaviour
             transform.localScale = new Vector3(1, 1, 1);
             moveleft = true;
             moveright = false;
-            if(timer == 0)
+            if(timer == 1)
             {
                 // The y offset is the reverse of the other aliens, matching this one's mirrored
                 // motion.
