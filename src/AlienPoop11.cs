@@ -110,6 +110,7 @@ public class AlienPoop11 : MonoBehaviour {
 	}
 	void Update() {
 		if(gm.bgAlien2Screen.activeSelf && !temp){
+			CancelInvoke ("pooptime");
 			InvokeRepeating ("pooptime", 1, 1);
 			temp = true;
 		}
