@@ -16,6 +16,7 @@ public class AlienPoop12 : MonoBehaviour {
 	void Start () {
 		gm = (GameManager)FindObjectOfType (typeof(GameManager));
 		InvokeRepeating ("pooptime", 1, 1);
+		temp = true;
 	}
 	
 	void pooptime()
