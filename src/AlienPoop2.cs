@@ -110,7 +110,7 @@ public class AlienPoop2 : MonoBehaviour {
 		shark.transform.localScale = new Vector3 (1, 1, 1);
 	}
 	void Update() {
-		if(gm.bgAlien1Screen.activeSelf && !temp){
+		if(gm.bgAlien1Screen.activeSelf && !temp && !IsInvoking ("pooptime")){
 			InvokeRepeating ("pooptime", 1, 1);
 			temp = true;
 		}

@@ -136,6 +136,11 @@ namespace UnityEngine
             invocations.RemoveAll(i => i.owner == owner && i.methodName == methodName);
         }
 
+        internal static bool IsInvoking(MonoBehaviour owner, string methodName)
+        {
+            return invocations.Exists(i => i.owner == owner && i.methodName == methodName);
+        }
+
         static void RunInvokes()
         {
             foreach (Invocation i in invocations.ToArray())

@@ -217,6 +217,7 @@ namespace UnityEngine
         public void StopCoroutine(string methodName) { Engine.StopCoroutine(this, methodName); }
         public void InvokeRepeating(string methodName, float time, float repeatRate) { Engine.Invoke(this, methodName, time, repeatRate); }
         public void CancelInvoke(string methodName) { Engine.CancelInvoke(this, methodName); }
+        public bool IsInvoking(string methodName) { return Engine.IsInvoking(this, methodName); }
     }
 
     public class Coroutine
