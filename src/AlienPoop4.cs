@@ -111,6 +111,7 @@ public class AlienPoop4 : MonoBehaviour {
 	}
 	void Update() {
 		if(gm.bgAlien1Screen.activeSelf && !temp){
+			CancelInvoke ("pooptime");
 			InvokeRepeating ("pooptime", 1, 1);
 			temp = true;
 		}
