@@ -21,6 +21,7 @@ public class AlienPoop5 : MonoBehaviour {
     void Start () {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         InvokeRepeating("pooptime", 1f, 1f);
+        temp = true;
     }
     void pooptime()
     {
