@@ -171,6 +171,7 @@ public class AlienPoop6 : MonoBehaviour {
         // sees another screen.
         if (gm.bgAlien1Screen.activeSelf == true && !temp)
         {
+            CancelInvoke("pooptime");
             InvokeRepeating("pooptime", 1f, 1f);
             temp = true;
         }
