@@ -19,6 +19,7 @@ public class AlienPoop7 : MonoBehaviour {
     void Start () {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         InvokeRepeating("pooptime", 1f, 1f);
+        temp = true;
     }
     void pooptime()
     {
