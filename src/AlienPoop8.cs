@@ -168,6 +168,7 @@ public class AlienPoop8 : MonoBehaviour {
         // repeating timer.
         if (gm.bgAlien2Screen.activeSelf == true && !temp)
         {
+            CancelInvoke("pooptime");
             InvokeRepeating("pooptime", 1f, 1f);
             temp = true;
         }
