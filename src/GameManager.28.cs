@@ -208,7 +208,7 @@ public partial class GameManager : MonoBehaviour
 
             PlayerPrefs.SetString("titanname0", "Atuna");
             // The bonus is reset to 10 here rather than added to, so tier 1 sets the starting
-            // value that later tiers add to. After all five tiers it is 10 + 20 + 10 + 10 + 10 =
+            // value that later tiers add to. After all five tiers it is 10 + 10 + 10 + 10 + 10 =
             // 50.
             PlayerPrefs.SetString("titanBonus", "10");
             PlayerPrefs.SetString("titandisp0", "Increases Your Coin Production Under The Sea");
@@ -240,8 +240,8 @@ public partial class GameManager : MonoBehaviour
             PlayerPrefs.SetInt("Atuna", 2);
             PlayerPrefs.SetInt("Atuna2", 1);
 
-            // Tier 2 adds 20, so the bonus goes from 10 to 30.
-            var v = double.Parse(PlayerPrefs.GetString("titanBonus")) + 20;
+            // Tier 2 adds 10, so the bonus goes from 10 to 20.
+            var v = double.Parse(PlayerPrefs.GetString("titanBonus")) + 10;
 
             PlayerPrefs.SetString("titanBonus", v.ToString());
 

@@ -65,7 +65,7 @@ public class WorldTests : IDisposable
         PlayerPrefs.SetString("totalsuns", "14");
         Play.Run(p, "click SelaClick", "click AtunaClick");
         Assert.Equal(0, Play.Number("totalsuns"));
-        Assert.Equal(50, Play.Number("titanBonus"));
+        Assert.Equal(40, Play.Number("titanBonus"));
         Assert.Equal(1, Play.Int("Atuna2"));
         Assert.Equal(0, Engine.errors);
     }
