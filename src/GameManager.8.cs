@@ -327,7 +327,9 @@ public partial class GameManager : MonoBehaviour
 	{
 		yield return new WaitForSeconds (wait);
 		
-		titansScreen.SetActive (true);
+		if (titans.activeSelf) {
+			titansScreen.SetActive (true);
+		}
 		CommonSlider ();
 
 	}

@@ -38,6 +38,10 @@ public class WorldTests : IDisposable
         Assert.True(gm.bg1Screen.activeSelf && gm.earth.activeSelf);
         Assert.False(gm.titansScreen.activeSelf);
         Assert.Equal(3, lines.Count(l => l.Contains("interstitial") && l.EndsWith("shown")));
+        // Earth chosen within the titans' warp second: the titans stay away.
+        Play.Run(p, "click titansClick", "click earthClick", "wait 2.2");
+        Assert.True(gm.bg1Screen.activeSelf);
+        Assert.False(gm.titansScreen.activeSelf);
         Play.Run(p, "click sliderUpandDown");
         Assert.Equal(1, Play.Int("slider"));
         Assert.Equal(0, Engine.errors);
