@@ -62,7 +62,7 @@ public class Shark10Movement : MonoBehaviour
             moveleft = true;
             moveright = false;
 
-            if(timer == 0.0f)
+            if(timer == 1.0f)
             {
                 transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y - 20, transform.localPosition.z);            
             }
