@@ -4,7 +4,7 @@ using UnityEngine;
 
 /// <summary>
 /// Same scheme as Shark11Movement, except that the offsets are subtracted. Drift and bursts
-/// therefore go the opposite way, and the y nudges at ticks 0 and 16 are mirrored.
+/// therefore go the opposite way, and the y nudges at ticks 1 and 16 are mirrored.
 /// </summary>
 public class Shark12Movement : MonoBehaviour
 {
@@ -64,7 +64,7 @@ public class Shark12Movement : MonoBehaviour
             transform.localScale = new Vector3(1, 1, 1);
             moveleft = true;
             moveright = false;
-            if (timer == 0)
+            if (timer == 1)
             {
                 // The y-shift of -20 here is paired with +20 at tick 16, so the two cancel over
                 // one cycle.
