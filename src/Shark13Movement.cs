@@ -57,7 +57,7 @@ public class Shark13Movement : MonoBehaviour
 			moveleft = true;
 			moveright = false;
 
-			if (timer == 0)
+			if (timer == 1)
 			{
 				transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);
 			}
