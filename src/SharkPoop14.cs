@@ -26,6 +26,7 @@ public class SharkPoop14 : MonoBehaviour
         // Starts the tick before bg3 is checked, so Update does not restart it until a screen
         // switch has cancelled it and cleared temp.
         InvokeRepeating("pooptime", 1, 1);
+        temp = true;
     }
     private void pooptime()
     {
