@@ -22,8 +22,8 @@ public class SharkPoop15 : MonoBehaviour
     void Start()
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
-        // The tick starts at once; temp is still false, so the first Update on bg3 starts a second
-        // repeat that runs alongside this one.
+        // The tick starts at once; temp is still false, so the first Update on bg3 replaces this
+        // repeat with a fresh one.
         InvokeRepeating("pooptime", 1, 1);
     }
     private void pooptime()
@@ -179,6 +179,7 @@ public class SharkPoop15 : MonoBehaviour
         // The flag keeps this from adding a new repeat on every frame while bg3 stays shown.
         if (gm.bg3Screen.activeSelf&&!temp)
         {
+            CancelInvoke("pooptime");
             InvokeRepeating("pooptime", 1, 1);
             temp = true;
         }
