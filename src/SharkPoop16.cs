@@ -25,6 +25,7 @@ public class SharkPoop16 : MonoBehaviour
         // Begins ticking at once; after that Update restarts the tick only once a screen switch
         // has cleared temp.
         InvokeRepeating("pooptime", 1, 1);
+        temp = true;
     }
     private void pooptime()
     {
