@@ -24,6 +24,7 @@ public class SharkPoop17 : MonoBehaviour
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         // Ticks from the start; Update restarts it only after a screen switch has cleared temp.
         InvokeRepeating("pooptime", 1, 1);
+        temp = true;
     }
     private void pooptime()
     {
