@@ -25,6 +25,7 @@ public class SharkPoop18 : MonoBehaviour
         // Ticks from the start; the flag makes Update wait for a screen switch before restarting
         // the tick.
         InvokeRepeating("pooptime", 1, 1);
+        temp = true;
     }
     private void pooptime()
     {
