@@ -38,6 +38,8 @@ public class SharkPoop2 : MonoBehaviour
 
         InvokeRepeating("pooptime", 1, 1);
 
+        temp = true;
+
     }
     /// <summary>
     /// Runs once a second. The first drop happens at tick 2 and the second at tick 4.
