@@ -33,6 +33,8 @@ public class SharkPoop4 : MonoBehaviour
 
         InvokeRepeating("pooptime", 1, 1);
 
+        temp = true;
+
     }
     void pooptime()
     {

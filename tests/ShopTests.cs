@@ -250,6 +250,12 @@ public class ShopTests
         p.Run("click 4:sharkClick");
         Assert.Equal(20, Play.Number("gameCoins") - coins);
         Assert.Equal(2, Play.Int("FastFingers"));
+
+        // Left alone, the shark drops on ticks 2 and 4 of each five seconds: 40 coins in ten, and
+        // the income.
+        coins = Play.Number("gameCoins");
+        p.Run("wait 10");
+        Assert.Equal(40 + 10 * Play.Number("gamePerSecondValue"), Play.Number("gameCoins") - coins);
         Assert.Equal(0, Engine.errors);
     }
 
