@@ -34,6 +34,8 @@ public class SharkPoop5 : MonoBehaviour
 
         InvokeRepeating("pooptime", 1, 1);
 
+        temp = true;
+
     }
     void pooptime()
     {
