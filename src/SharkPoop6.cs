@@ -34,6 +34,8 @@ public class SharkPoop6 : MonoBehaviour
 
         InvokeRepeating("pooptime", 1, 1);
 
+        temp = true;
+
     }
     void pooptime()
     {
