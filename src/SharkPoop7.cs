@@ -31,6 +31,7 @@ public class SharkPoop7 : MonoBehaviour
         // Ticks once a second after a one-second delay. pooptime cancels this on other screens and
         // Update schedules it again.
         base.InvokeRepeating("pooptime", 1f, 1f);
+        temp = true;
     }
 
     private void pooptime()
