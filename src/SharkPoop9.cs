@@ -177,6 +177,7 @@ public class SharkPoop9 : MonoBehaviour
         // temp keeps this to one scheduling per return to bg2.
         if (gm.bg2Screen.activeSelf && temp == false)
         {
+            base.CancelInvoke("pooptime");
             base.InvokeRepeating("pooptime", 1f, 1f);
             temp = true;
         }
