@@ -77,8 +77,8 @@ public class SharkTriggerPills1 : MonoBehaviour {
             }
             if (other.gameObject.tag == "redpill") {
                 // Red only sets flags on Shark1; no timer here clears them.
-                s1.wait = true;
-                s1.redpillBool = true;
+                GetComponent<Shark1>().wait = true;
+                GetComponent<Shark1>().redpillBool = true;
                 Destroy(other.gameObject);
                 gameObject.transform.GetComponentInChildren<UI2DSprite>().color = new Color(0.93f, 0.11f, 0.14f);
                 gameObject.tag = "colorred";
