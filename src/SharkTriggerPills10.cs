@@ -14,7 +14,7 @@ public class SharkTriggerPills10 : MonoBehaviour {
     public GameObject yellowCoinsObject;
     void Start () {
         gm = FindObjectOfType (typeof(GameManager)) as GameManager;
-        s10 = FindObjectOfType (typeof(Shark10)) as Shark10;
+        s10 = GetComponent<Shark10>();
         // A colour carried over from an evolving tier-9 shark is reapplied on spawn, and the
         // GameManager flag is cleared so only this new shark takes it.
         if (gm.shark9bluecolor) {
