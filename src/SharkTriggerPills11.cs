@@ -14,7 +14,7 @@ public class SharkTriggerPills11 : MonoBehaviour {
     public GameObject yellowCoinsObject;
     void Start () {
         gm = FindObjectOfType (typeof(GameManager)) as GameManager;
-        s11 = FindObjectOfType (typeof(Shark11)) as Shark11;
+        s11 = GetComponent<Shark11>();
         // Colours inherited from an evolving tier-10 shark are reapplied on spawn and their flags
         // cleared, so only one new shark takes each.
         if (gm.shark10bluecolor) {
