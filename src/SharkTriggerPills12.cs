@@ -10,12 +10,14 @@ public class SharkTriggerPills12 : MonoBehaviour {
 	private Shark12 s12;
 	private bool mouseOnce;
 	private bool TransgenicBool;
+	private bool releasePending;
+	private bool releaseInStep;
 	public GameObject diamond;
 	public GameObject yellowCoinsObject;
 	// Use this for initialization
 	void Start () {
 	gm=(GameManager)FindObjectOfType(typeof(GameManager));
-	s12=(Shark12)FindObjectOfType(typeof(Shark12));
+	s12=GetComponent<Shark12>();
 	// The shark11 color flags carry a pill started on the previous species into this new one; each
 	// flag is cleared here so the effect runs once.
 	if(gm.shark11bluecolor==true){
@@ -48,13 +50,24 @@ public class SharkTriggerPills12 : MonoBehaviour {
 	}
 		
 	}
+	void Update(){
+		if (Input.GetMouseButtonUp(0)) {
+			releasePending = true;
+		}
+	}
+
+	void FixedUpdate(){
+		releaseInStep = releasePending;
+		releasePending = false;
+	}
+
 	private void OnTriggerStay(Collider other) {
 	 
 
 		
-		// OnTriggerStay runs each physics step, but GetMouseButtonUp is true only on the release
-		// frame, so a pill applies once per drop.
-		if(Input.GetMouseButtonUp(0)){
+		// OnTriggerStay runs each physics step; the release is held for the first step after it,
+		// so a pill applies once per drop.
+		if(releaseInStep){
 			
 
 

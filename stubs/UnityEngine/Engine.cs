@@ -107,6 +107,9 @@ namespace UnityEngine
             Time.time += Time.deltaTime;
             RunInvokes();
             RunCoroutines();
+            // One physics step a frame: FixedUpdate, then the trigger messages.
+            foreach (MonoBehaviour b in live)
+                if (b.started && b.enabled && Alive(b)) Message(b, "FixedUpdate");
             RunTriggers();
             RunDestroys();
         }
