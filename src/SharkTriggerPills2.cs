@@ -118,8 +118,8 @@ if(other.gameObject.tag=="purplepill"){
 			
 			if(other.gameObject.tag=="redpill"){
 				// Red leaves the pause flags on Shark2; this class never clears them.
-				s2.wait=true;
-				s2.redpillBool=true;
+				GetComponent<Shark2>().wait=true;
+				GetComponent<Shark2>().redpillBool=true;
 				Destroy(other.gameObject);
 				gameObject.transform.GetComponentInChildren<UI2DSprite>().color=new Color(0.93f,0.11f,0.14f);
 				gameObject.tag = "colorred";

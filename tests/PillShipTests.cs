@@ -71,8 +71,14 @@ public class PillShipTests
     public void ARedPillPausesTheSharkUntilItsEffectEnds()
     {
         Program p = PillBeside(2);
-        p.Run("drag pill 2");
-        GameObject shark = Scene.Find("2");
+        // A second tier 2 away from the first: the pill pauses the one it lands on.
+        p.gm.commonInstantiateAwake(1);
+        p.Run("wait 0.1");
+        Scene.Find("2").transform.localPosition = new Vector3(-300f, -180f, 0f);
+        Scene.Find("2#2").transform.localPosition = new Vector3(300f, 250f, 0f);
+        p.Run("drag pill 2#2");
+        Assert.False(Scene.Find("2").GetComponent<Shark2>().wait);
+        GameObject shark = Scene.Find("2#2");
         Assert.True(shark.GetComponent<Shark2>().wait);
         Assert.Equal("colorred", shark.tag);
         p.Run("wait " + (Play.Int("PillEffect") + 1));
