@@ -114,8 +114,8 @@ public class SharkTriggerPills3 : MonoBehaviour
 			}
 			if (other.gameObject.tag == "redpill")
 			{
-				this.s3.wait = true;
-				this.s3.redpillBool = true;
+				base.GetComponent<Shark3>().wait = true;
+				base.GetComponent<Shark3>().redpillBool = true;
 				UnityEngine.Object.Destroy(other.gameObject);
 				base.gameObject.transform.GetComponentInChildren<UI2DSprite>().color = new Color(0.93f, 0.11f, 0.14f);
 				base.gameObject.tag = "colorred";
