@@ -105,8 +105,8 @@ public class SharkTriggerPills4 : MonoBehaviour
 			}
 			if (other.gameObject.tag == "redpill")
 			{
-				this.s4.wait = true;
-				this.s4.redpillBool = true;
+				base.GetComponent<Shark4>().wait = true;
+				base.GetComponent<Shark4>().redpillBool = true;
 				UnityEngine.Object.Destroy(other.gameObject);
 				base.gameObject.transform.GetComponentInChildren<UI2DSprite>().color = new Color(0.93f, 0.11f, 0.14f);
 				base.gameObject.tag = "colorred";
