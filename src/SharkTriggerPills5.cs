@@ -8,6 +8,8 @@ public class SharkTriggerPills5 : MonoBehaviour {
 	private Shark5 s5;
 	private bool mouseOnce;
 	private bool TransgenicBool;
+	private bool releasePending;
+	private bool releaseInStep;
 	public GameObject diamond;  
 	public GameObject yellowCoinsObject;
 
@@ -50,11 +52,22 @@ public class SharkTriggerPills5 : MonoBehaviour {
 		}
 	}
 
+	void Update(){
+		if (Input.GetMouseButtonUp(0)) {
+			releasePending = true;
+		}
+	}
+
+	void FixedUpdate(){
+		releaseInStep = releasePending;
+		releasePending = false;
+	}
+
 	// for touch in mobile.
 	void OnTriggerStay(Collider other) {
 		// OnTriggerStay runs every physics step while overlapping. Checking button release limits
-		// each action to the frame the drag is let go.
-		if(Input.GetMouseButtonUp(0)) {
+		// each action to the physics step after the drag is let go.
+		if(releaseInStep) {
 			// Handing over needs all of these: the ship is touched, this is the creature the ship
 			// asked for, its parent is tagged "5", and it has not already been handed over.
 			if (other.gameObject.tag == "alienship" && gameObject.name == gm.alineWhatShark && !mouseOnce && gameObject.transform.parent.tag == "5") {
@@ -111,8 +124,8 @@ public class SharkTriggerPills5 : MonoBehaviour {
 			}
 
 			if (other.gameObject.tag == "redpill") {
-				s5.wait = true;
-				s5.redpillBool = true;
+				GetComponent<Shark5> ().wait = true;
+				GetComponent<Shark5> ().redpillBool = true;
 				Destroy (other.gameObject);
 				transform.GetComponentInChildren<UI2DSprite> ().color = new Color (0.93f,0.11f,0.14f);
 				gameObject.tag = "colorred";
