@@ -105,8 +105,8 @@ public class SharkTriggerPills6 : MonoBehaviour {
 			}
 
 			if (other.gameObject.tag == "redpill") {
-				s6.wait = true;
-				s6.redpillBool = true;
+				GetComponent<Shark6> ().wait = true;
+				GetComponent<Shark6> ().redpillBool = true;
 				Destroy (other.gameObject);
 				gameObject.tag = "colorred";
 				GetComponent<Shark6> ().colorPillBool = true;
