@@ -11,6 +11,8 @@ public class SharkTriggerPills7 : MonoBehaviour
     private Shark7 s7;
     private bool mouseOnce ;
     private bool TransgenicBool;
+    private bool releasePending;
+    private bool releaseInStep;
     public GameObject diamond;
     public GameObject yellowCoinsObject;
 
@@ -60,11 +62,25 @@ public class SharkTriggerPills7 : MonoBehaviour
         }
     }
 
+    void Update()
+    {
+        if ( Input.GetMouseButtonUp ( 0 ) )
+        {
+            releasePending = true;
+        }
+    }
+
+    void FixedUpdate()
+    {
+        releaseInStep = releasePending;
+        releasePending = false;
+    }
+
     void OnTriggerStay(Collider other)
     {
-        // OnTriggerStay runs once per physics step, so the mouse-up frame counts only if a physics
-        // step falls inside it.
-        if ( Input.GetMouseButtonUp ( 0 ) )
+        // OnTriggerStay runs once per physics step; the mouse-up is held for the first step after
+        // it.
+        if ( releaseInStep )
         {
             // mouseOnce blocks a second reward on later physics steps before the parent is
             // destroyed one second from now.
@@ -120,8 +136,8 @@ public class SharkTriggerPills7 : MonoBehaviour
             // The red pill has no timed reset in this script.
             if ( other.gameObject.tag == "redpill" )
             {
-                s7.wait = true;
-                s7.redpillBool = true;
+                GetComponent<Shark7>().wait = true;
+                GetComponent<Shark7>().redpillBool = true;
                 Destroy ( other.gameObject );
                 gameObject.tag = "colorred";
                 GetComponent<Shark7>().colorPillBool = true;
