@@ -11,15 +11,16 @@ public class SharkTriggerPills8 : MonoBehaviour
     private Shark8 s8;
     private bool mouseOnce ;
     private bool TransgenicBool;
+    private bool releasePending;
+    private bool releaseInStep;
     public GameObject diamond;
     public GameObject yellowCoinsObject;
 
     void Start()
     {
         gm = ( GameManager )FindObjectOfType ( typeof ( GameManager ) );
-        // s8 is the first Shark8 found in the scene, which may be another creature than the Shark8
-        // on this object.
-        s8 = ( Shark8 )FindObjectOfType ( typeof ( Shark8 ) );
+        // s8 is the Shark8 on this object.
+        s8 = GetComponent<Shark8>();
         // The carry-over flags come from the stage-7 creature's evolution and are cleared as soon
         // as they are used.
         if(gm.shark7bluecolor)
@@ -54,10 +55,25 @@ public class SharkTriggerPills8 : MonoBehaviour
         }
     }
 
+    void Update()
+    {
+        if ( Input.GetMouseButtonUp ( 0 ) )
+        {
+            releasePending = true;
+        }
+    }
+
+    void FixedUpdate()
+    {
+        releaseInStep = releasePending;
+        releasePending = false;
+    }
+
     void OnTriggerStay(Collider other)
     {
-        // The mouse-up frame is seen only if a physics step runs in that frame.
-        if ( Input.GetMouseButtonUp ( 0 ) )
+        // OnTriggerStay runs once per physics step; the mouse-up is held for the first step after
+        // it.
+        if ( releaseInStep )
         {
             // mouseOnce stops a repeat payout during the one-second delay before the parent is
             // destroyed.
