@@ -37,9 +37,9 @@ public class TitanMovement : MonoBehaviour
 
         if (timer >= 0 && timer <= 15)
         {            
-            // The counter is raised before this check, so this branch needs timer to be -1
-            // beforehand.
-            if(timer == 0)
+            // The counter is raised before this check, so this branch runs on the first tick
+            // of each cycle.
+            if(timer == 1)
             {
                 transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);
             }
