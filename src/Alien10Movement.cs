@@ -47,14 +47,14 @@ public class Alien10Movement : MonoBehaviour {
     {
         tiempo += 1;
         timer += 1;
-        // Ticks 1 to 15 face normal scale. The check for 0 inside this branch is never reached,
-        // since the increment runs first.
+        // Ticks 1 to 15 face normal scale. The increment runs first, so the nudge below comes
+        // on tick 1.
         if ((timer >= 0) && (timer <= 15))
         {
             this.transform.localScale = new Vector3(1.0F, 1.0F, 1.0F);
             moveleft = true;
             moveright = false;
-            if (timer == 00)
+            if (timer == 1)
             {
                 this.transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y - 20F, transform.localPosition.z);
             }

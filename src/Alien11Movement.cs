@@ -53,7 +53,7 @@ public class Alien11Movement : MonoBehaviour {
             this.transform.localScale = new Vector3(1.0F, 1.0F, 1.0F);
             moveleft = true;
             moveright = false;
-            if (timer == 00)
+            if (timer == 1)
             {
                 this.transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20F, transform.localPosition.z);
             }

@@ -59,7 +59,7 @@ public class Alien6Movement : MonoBehaviour {
             this.transform.localScale = new Vector3(1.0F, 1.0F, 1.0F);
             moveleft = true;
             moveright = false;
-            if (timer == 00)
+            if (timer == 1)
             {
                 this.transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y - 20F, transform.localPosition.z);
             }

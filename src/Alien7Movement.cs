@@ -69,7 +69,7 @@ public class Alien7Movement : MonoBehaviour
             transform.localScale = new Vector3(1, 1, 1);
             moveleft = true;
             moveright = false;
-            if(timer == 0)
+            if(timer == 1)
             {
                 transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);//fix for alien when it opens the mouth
             }

@@ -66,7 +66,7 @@ public class Alien9Movement : MonoBehaviour
             transform.localScale = new Vector3(1, 1, 1);
             moveleft = true;
             moveright = false;
-            if(timer == 0)
+            if(timer == 1)
             {
                 transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);//fix for alien when it opens the mouth
             }

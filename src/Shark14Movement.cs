@@ -45,8 +45,7 @@ public class Shark14Movement : MonoBehaviour
 
 	void movement()
 	{
-		// Ticks once a second. timer increments before the checks, so the timer == 0 case is never
-		// reached.
+		// Ticks once a second. timer increments before the checks, so a cycle's first tick sees 1.
 		tiempo++;
 		timer++;
 
@@ -58,7 +57,7 @@ public class Shark14Movement : MonoBehaviour
 			moveleft = true;
 			moveright = false;
 
-			if (timer == 0)
+			if (timer == 1)
 			{
 				transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y - 20, transform.localPosition.z);
 			}

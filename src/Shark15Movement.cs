@@ -44,8 +44,7 @@ public class Shark15Movement : MonoBehaviour
 
 	void movement()
 	{
-		// One tick per second. The increment comes before the checks, so timer == 0 is never seen
-		// here.
+		// One tick per second. The increment comes before the checks, so a cycle's first tick sees 1.
 		tiempo++;
 		timer++;
 
@@ -57,7 +56,7 @@ public class Shark15Movement : MonoBehaviour
 			moveleft = true;
 			moveright = false;
 
-			if (timer == 0)
+			if (timer == 1)
 			{
 				transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);
 			}

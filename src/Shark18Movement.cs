@@ -56,7 +56,7 @@ public class Shark18Movement : MonoBehaviour
             transform.localScale = new Vector3(1f, 1f, 1f);
             moveleft = true;
             moveright = false;
-            if (timer == 0f)
+            if (timer == 1f)
             {
                 transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y - 20f, transform.localPosition.z);
             }

@@ -61,7 +61,7 @@ public class Shark5Movement : MonoBehaviour
             moveleft = true;
             moveright = false;
 
-            if(timer == 0.0f && PlayerPrefs.GetInt("tutorial4") == 1)
+            if(timer == 1.0f && PlayerPrefs.GetInt("tutorial4") == 1)
             {
                 // Offsets y in the opposite direction to the other bg1 sharks.
                 transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);            

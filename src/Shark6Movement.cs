@@ -60,7 +60,7 @@ public class Shark6Movement : MonoBehaviour
             moveleft = true;
             moveright = false;
 
-            if(timer == 0.0f && PlayerPrefs.GetInt("tutorial4") == 1)
+            if(timer == 1.0f && PlayerPrefs.GetInt("tutorial4") == 1)
             {
                 transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y - 20, transform.localPosition.z);            
             }

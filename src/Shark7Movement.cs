@@ -65,7 +65,7 @@ public class Shark7Movement : MonoBehaviour
             transform.localScale = new Vector3(1, 1, 1);
             moveleft = true;
             moveright = false;
-            if (timer == 0)
+            if (timer == 1)
             {
                 // The y-shift of +20 here is paired with -20 at tick 16, so the two cancel over
                 // one cycle.

@@ -59,8 +59,8 @@ public class Shark9Movement : MonoBehaviour
 			moveleft = true;
 			moveright = false;
 
-			// This is tested after the increment, so timer is never 0 here.
-			if (timer == 0)
+			// This is tested after the increment, so the first tick of a cycle sees 1.
+			if (timer == 1)
 			{
 				transform.localPosition = new Vector3(transform.localPosition.x, transform.localPosition.y + 20, transform.localPosition.z);
 			}
