@@ -18,6 +18,7 @@ public class AlienPoop9 : MonoBehaviour {
 	void Start(){
 		gm = (GameManager) FindObjectOfType(typeof(GameManager));
 		InvokeRepeating ("pooptime", 1.0f, 1.0f);
+		temp = true;
 	}
 	/// <summary>
 	/// Runs once a second. The count cycles 1 to 21: tick 10 gives poop1 and 10 rubies, tick 20
