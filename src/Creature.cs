@@ -20,6 +20,12 @@ public abstract class Creature : MonoBehaviour
     bool carried;
 
     /// <summary>
+    /// A release seen in Update, held for the next physics step, since a frame may have no step or
+    /// several.
+    /// </summary>
+    bool releasePending, releaseInStep;
+
+    /// <summary>
     /// Free to merge: not merged yet, not paused, not under a pill (a pill's timer would be lost).
     /// </summary>
     public bool free
@@ -80,6 +86,10 @@ public abstract class Creature : MonoBehaviour
             RaycastHit hit;
             carried = Physics.Raycast(gm.myCamera.ScreenPointToRay(Input.mousePosition), out hit, 20.0f) && hit.transform == transform;
         }
+        if (Input.GetMouseButtonUp(0))
+        {
+            releasePending = true;
+        }
 
         // While paused by a red pill the creature keeps the place it had when the pause began.
         if (wait)
@@ -134,7 +144,8 @@ public abstract class Creature : MonoBehaviour
         PlayerPrefs.SetInt("onlyonepill", 0);
         gm.specialFoodSpecialBool = true;
 
-        // SharkTriggerPillsN paused the first creature of this tier it found, not always this one.
+        // A red pill carried over to a new creature (SharkTriggerPills2-7 Start) pauses the first
+        // creature of this tier found, not always this one.
         foreach (Creature c in FindObjectsOfType(GetType()))
         {
             c.wait = false;
@@ -142,13 +153,19 @@ public abstract class Creature : MonoBehaviour
         }
     }
 
+    void FixedUpdate()
+    {
+        releaseInStep = releasePending;
+        releasePending = false;
+    }
+
     /// <summary>
-    /// Runs on the frame the left button is released: the carried creature and one of exactly its
-    /// tier, neither paused nor under a pill, merge together.
+    /// Runs in the first physics step after the left button is released: the carried creature and
+    /// one of exactly its tier, neither paused nor under a pill, merge together.
     /// </summary>
     void OnTriggerStay(Collider other)
     {
-        if (Input.GetMouseButtonUp(0) && free)
+        if (releaseInStep && free)
         {
             Creature c = other.GetComponent<Creature>();
             if (c != null && c.GetType() == GetType() && c.free && (carried || c.carried))

@@ -11,17 +11,35 @@ public class SharkTriggerAlien : MonoBehaviour
 
     private bool mouseOnce;
 
+    private bool releasePending;
+
+    private bool releaseInStep;
+
     private void Start()
     {
         this.gm = (GameManager)Object.FindObjectOfType(typeof(GameManager));
         this.s1 = (Shark1)Object.FindObjectOfType(typeof(Shark1));
     }
 
+    private void Update()
+    {
+        if (Input.GetMouseButtonUp(0))
+        {
+            this.releasePending = true;
+        }
+    }
+
+    private void FixedUpdate()
+    {
+        this.releaseInStep = this.releasePending;
+        this.releasePending = false;
+    }
+
     private void OnTriggerStay(Collider other)
     {
-        // Runs only on the frame the left button is released over the ship, and only for the shark
-        // named in alineWhatShark. mouseOnce limits it to once per object.
-        if (Input.GetMouseButtonUp(0) && other.gameObject.tag == "alienship" && base.gameObject.name == this.gm.alineWhatShark && !this.mouseOnce)
+        // Runs only in the first physics step after the left button is released over the ship,
+        // and only for the shark named in alineWhatShark. mouseOnce limits it to once per object.
+        if (this.releaseInStep && other.gameObject.tag == "alienship" && base.gameObject.name == this.gm.alineWhatShark && !this.mouseOnce)
         {
             // Movement is removed so the shark stays put while TweenScale shrinks it from 1 to 0.
             Object.Destroy(base.gameObject.GetComponent<Shark1Movement>());

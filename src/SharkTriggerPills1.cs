@@ -11,18 +11,31 @@ public class SharkTriggerPills1 : MonoBehaviour {
     GameManager gm;
     Shark1 s1;
     bool mouseOnce;
+    bool releasePending;
+    bool releaseInStep;
     public GameObject diamond;
     public GameObject yellowCoinsObject;
     void Start () {
         gm = FindObjectOfType (typeof(GameManager)) as GameManager;
         s1 = FindObjectOfType (typeof(Shark1)) as Shark1;
    }
+    void Update () {
+        if (Input.GetMouseButtonUp (0)) {
+            releasePending = true;
+        }
+    }
+
+    void FixedUpdate () {
+        releaseInStep = releasePending;
+        releasePending = false;
+    }
+
     /// <summary>
-    /// Runs only on the frame the left button is released while another collider overlaps, so a
-    /// drop is handled once per release.
+    /// Runs only in the first physics step after the left button is released while another
+    /// collider overlaps, so a drop is handled once per release.
     /// </summary>
     void OnTriggerStay (Collider other) {
-        if (Input.GetMouseButtonUp (0)) {
+        if (releaseInStep) {
             // mouseOnce blocks a second hand-over from this shark; the parent's "1" tag limits it
             // to first-tier sharks.
             if (other.gameObject.tag == "alienship" && gameObject.name == gm.alineWhatShark && !mouseOnce && gameObject.transform.parent.tag == "1") {

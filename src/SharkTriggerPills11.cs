@@ -9,6 +9,8 @@ public class SharkTriggerPills11 : MonoBehaviour {
     GameManager gm;
     Shark11 s11;
     bool mouseOnce;
+    bool releasePending;
+    bool releaseInStep;
     bool TransgenicBool = false;
     public GameObject diamond;
     public GameObject yellowCoinsObject;
@@ -44,8 +46,19 @@ public class SharkTriggerPills11 : MonoBehaviour {
             gameObject.tag = "coloryellow";
         }
     }
-    void OnTriggerStay (Collider other) {
+    void Update () {
         if (Input.GetMouseButtonUp (0)) {
+            releasePending = true;
+        }
+    }
+
+    void FixedUpdate () {
+        releaseInStep = releasePending;
+        releasePending = false;
+    }
+
+    void OnTriggerStay (Collider other) {
+        if (releaseInStep) {
             if (other.gameObject.tag == "bluepill") {
                 StartCoroutine(bluepilllevel(PlayerPrefs.GetInt("PillEffect")));
                 Destroy(other.gameObject);

@@ -9,6 +9,8 @@ public class SharkTriggerPills2 : MonoBehaviour {
 	private GameManager gm;
 	private Shark2 s2;
 	private bool mouseOnce;
+	private bool releasePending;
+	private bool releaseInStep;
 	private bool TransgenicBool;
 	public GameObject diamond;
 	public GameObject yellowCoinsObject;
@@ -46,11 +48,22 @@ public class SharkTriggerPills2 : MonoBehaviour {
 	}
 		
 	}
+	void Update(){
+		if (Input.GetMouseButtonUp(0)) {
+			releasePending = true;
+		}
+	}
+
+	void FixedUpdate(){
+		releaseInStep = releasePending;
+		releasePending = false;
+	}
+
 	private void OnTriggerStay(Collider other) {
 	 
 
 		
-		if(Input.GetMouseButtonUp(0)){
+		if(releaseInStep){
 			
 			// Trade only for the creature GameManager picked by name; mouseOnce blocks a second
 			// payout while the trigger persists.

@@ -49,13 +49,27 @@ public class SharkTriggerPills3 : MonoBehaviour
 		}
 	}
 
+	private void Update()
+	{
+		if (Input.GetMouseButtonUp(0))
+		{
+			this.releasePending = true;
+		}
+	}
+
+	private void FixedUpdate()
+	{
+		this.releaseInStep = this.releasePending;
+		this.releasePending = false;
+	}
+
 	/// <summary>
-	/// Runs every physics step while overlapping. GetMouseButtonUp limits each effect to the frame
-	/// in which the drag is released.
+	/// Runs every physics step while overlapping. The held release limits each effect to the first
+	/// step after the drag is released.
 	/// </summary>
 	private void OnTriggerStay(Collider other)
 	{
-		if (Input.GetMouseButtonUp(0))
+		if (this.releaseInStep)
 		{
 			// The trade needs four things: this must be the creature the ship asked for, mouseOnce
 			// must be unset, and the parent must be tagged "3". mouseOnce stops a second payout
@@ -232,6 +246,10 @@ public class SharkTriggerPills3 : MonoBehaviour
 	private Shark3 s3;
 
 	private bool mouseOnce;
+
+	private bool releasePending;
+
+	private bool releaseInStep;
 
 	private bool TransgenicBool;
 

@@ -47,11 +47,25 @@ public class SharkTriggerPills4 : MonoBehaviour
 		}
 	}
 
+	private void Update()
+	{
+		if (Input.GetMouseButtonUp(0))
+		{
+			this.releasePending = true;
+		}
+	}
+
+	private void FixedUpdate()
+	{
+		this.releaseInStep = this.releasePending;
+		this.releasePending = false;
+	}
+
 	private void OnTriggerStay(Collider other)
 	{
-		// Input is polled inside OnTriggerStay, so any effect fires only in the frame when the
-		// mouse is released over an overlapping collider.
-		if (Input.GetMouseButtonUp(0))
+		// The release is polled in Update and held for the next physics step, so any effect fires
+		// once when the mouse is released over an overlapping collider.
+		if (this.releaseInStep)
 		{
 			// The trade is limited to the requested creature, to one trade per instance through
 			// mouseOnce, and to a parent tagged "4".
@@ -217,6 +231,10 @@ public class SharkTriggerPills4 : MonoBehaviour
 	private Shark4 s4;
 
 	private bool mouseOnce;
+
+	private bool releasePending;
+
+	private bool releaseInStep;
 
 	private bool TransgenicBool;
 

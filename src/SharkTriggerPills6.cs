@@ -11,6 +11,8 @@ public class SharkTriggerPills6 : MonoBehaviour {
 	private GameManager gm;
 	private Shark6 s6;
 	private bool mouseOnce;
+	private bool releasePending;
+	private bool releaseInStep;
 	private bool TransgenicBool;
 	public GameObject diamond;  
 	public GameObject yellowCoinsObject;
@@ -50,10 +52,21 @@ public class SharkTriggerPills6 : MonoBehaviour {
 		}
 	}
 
+	void Update(){
+		if (Input.GetMouseButtonUp(0)) {
+			releasePending = true;
+		}
+	}
+
+	void FixedUpdate(){
+		releaseInStep = releasePending;
+		releasePending = false;
+	}
+
 	// for touch in mobile.
 	void OnTriggerStay(Collider other) {
-		// The release-frame check keeps a held button from firing every physics step.
-		if(Input.GetMouseButtonUp(0)) {
+		// The release check keeps a held button from firing every physics step.
+		if(releaseInStep) {
 			// The parent must carry tag "6", and mouseOnce stops a repeat handover while the 1 s
 			// destroy is pending.
 			if (other.gameObject.tag == "alienship" && gameObject.name == gm.alineWhatShark && !mouseOnce && gameObject.transform.parent.tag == "6") {
