@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 4: opening crates and crates delivered on a timer.</summary>
+/// <summary>Opening crates and crates delivered on a timer.</summary>
 public class CrateTests
 {
     [Fact]
@@ -51,7 +51,7 @@ public class CrateTests
         Assert.Equal(2, Play.Count(p.gm.bg1Screen, "box(Clone)"));
     }
 
-    /// <summary>Issue 12: the Earth shop, left open by the tutorial, closes with its button and a
+    /// <summary>The Earth shop, left open by the tutorial, closes with its button and a
     /// delivered crate opens.</summary>
     [Fact]
     public void ClosingTheEarthShopLetsADeliveredCrateOpen()

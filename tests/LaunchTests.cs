@@ -3,7 +3,7 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issues 2 and 3: the build's number formatting, the first launch and the restore.</summary>
+/// <summary>The build's number formatting, the first launch and the restore.</summary>
 public class LaunchTests
 {
     [Fact]

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 5: merging creatures by dragging, the magnets and the tier-18 star.</summary>
+/// <summary>Merging creatures by dragging, the magnets and the tier-18 star.</summary>
 public class MergeTests
 {
     /// <summary>A save past the tutorial with extra values, as if the app had been closed.</summary>
@@ -110,7 +110,7 @@ public class MergeTests
         Assert.False(gm.bg3Screen.activeSelf);
     }
 
-    /// <summary>Issue 11: a release merges only the pair holding the creature the player carried.</summary>
+    /// <summary>A release merges only the pair holding the creature the player carried.</summary>
     [Fact]
     public void OnlyTheCarriedSharkMergesOnARelease()
     {
@@ -134,7 +134,7 @@ public class MergeTests
         Assert.Equal(1, Play.Int("shark3"));
     }
 
-    /// <summary>Issue 11: a tier-6 alien pair kept by a full second alien area clears its key when
+    /// <summary>A tier-6 alien pair kept by a full second alien area clears its key when
     /// it separates, so the popup stays closed and the pair merges once there is room.</summary>
     [Fact]
     public void AnAlienPairKeptByAFullAreaMergesOnceThereIsRoom()
@@ -157,7 +157,7 @@ public class MergeTests
         Assert.Equal(1, Play.Int("alien7"));
     }
 
-    /// <summary>Issue 11: a magnet passes over a pair whose next sea is full.</summary>
+    /// <summary>A magnet passes over a pair whose next sea is full.</summary>
     [Fact]
     public void AMagnetPassesOverAPairWhoseNextSeaIsFull()
     {

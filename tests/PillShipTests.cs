@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 6: pills dropped on sharks, and the alien ship that takes a shark for rubies.</summary>
+/// <summary>Pills dropped on sharks, and the alien ship that takes a shark for rubies.</summary>
 public class PillShipTests
 {
     /// <summary>A tier-2 shark in the first sea, Pill Delivery bought, and a pill of one colour

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 7: shops, upgrades, eggs, timers and income (jobs J6-J15, J28).</summary>
+/// <summary>Shops, upgrades, eggs, timers and income.</summary>
 public class ShopTests
 {
     static readonly string[] upgrades = { "NarwhalDeliveryCoinsClick", "SubmarineCoinsClick", "CrateQualityCoinsClick",
@@ -66,7 +66,7 @@ public class ShopTests
         Assert.Equal(0, Engine.errors);
     }
 
-    /// <summary>Issue 13: an egg hatches into an alien that earns rubies every minute.</summary>
+    /// <summary>An egg hatches into an alien that earns rubies every minute.</summary>
     [Fact]
     public void AnEggHatchesIntoAnAlienThatEarnsRubies()
     {

@@ -1,5 +1,5 @@
 // Worlds, titans, recreation, outfits, sharkpedia, achievements, tutorial, settings, store,
-// notifications, links, the save wipe and the popup close handlers (jobs J19-J27, J30-J33),
+// notifications, links, the save wipe and the popup close handlers,
 // driven through the host's commands on a scene built as `dotnet run --project play` builds it.
 using System;
 using System.Collections.Generic;
