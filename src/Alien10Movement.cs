@@ -31,7 +31,7 @@ public class Alien10Movement : MonoBehaviour {
     /// <summary>
     /// Guards against scheduling InvokeRepeating more than once per showing of bgAlien2Screen.
     /// </summary>
-    private bool temp;
+    private bool tickScheduled;
     void Start()
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
@@ -100,17 +100,17 @@ public class Alien10Movement : MonoBehaviour {
     }
     void Update()
     {
-        if (gm.bgAlien2Screen.activeSelf && temp == false)
+        if (gm.bgAlien2Screen.activeSelf && tickScheduled == false)
         {
             // The first call comes after one second and repeats every second.
             InvokeRepeating("movement", 1F, 1F);
             shark.transform.localScale = new Vector3(1, 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
         // Switching to any listed screen stops the cycle and restarts the timer.
         if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bg1Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
             CancelInvoke("movement");

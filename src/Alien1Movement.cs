@@ -30,7 +30,7 @@ public class Alien1Movement : MonoBehaviour
     /// <summary>
     /// Set while the tick is running. Cleared when any screen other than bgAlien1Screen is active.
     /// </summary>
-    bool temp = false;
+    bool tickScheduled = false;
 
     // Use this for initialization
     void Start()
@@ -105,16 +105,16 @@ public class Alien1Movement : MonoBehaviour
 
     private void Update()
     {
-        if (gm.bgAlien1Screen.activeSelf && temp == false)
+        if (gm.bgAlien1Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1f, 1f);
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         // This list includes bg3Screen, so the bg3 drift scripts and this one never tick together.
         if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bg1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
             CancelInvoke("movement");

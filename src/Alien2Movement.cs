@@ -25,7 +25,7 @@ public class Alien2Movement : MonoBehaviour {
 	private GameManager gm;
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
-	private bool temp;
+	private bool tickScheduled;
 
 	// Use this for initialization
 	void Start () {
@@ -96,17 +96,17 @@ public class Alien2Movement : MonoBehaviour {
 	}
 	// Update is called once per frame
 	void Update () {
-		if (gm.bgAlien1Screen.activeSelf && !temp) {
-			// temp keeps this from scheduling a second repeating call on every frame while the
+		if (gm.bgAlien1Screen.activeSelf && !tickScheduled) {
+			// tickScheduled keeps this from scheduling a second repeating call on every frame while the
 			// screen stays active.
 			InvokeRepeating ("movement", 1.0f, 1.0f);
 			shark.transform.localScale = new Vector3(1,1,1);
-			temp = true;
+			tickScheduled = true;
 		}
-		// Any other stage screen stops the cycle and clears temp so returning to bgAlien1Screen
+		// Any other stage screen stops the cycle and clears tickScheduled so returning to bgAlien1Screen
 		// restarts it from timer 0.
 		if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bg1Screen.activeSelf|| gm.bgAlien2Screen.activeSelf) {
-			temp = false;
+			tickScheduled = false;
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1, 1, 1);
 			CancelInvoke ("movement");

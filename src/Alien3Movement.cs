@@ -25,7 +25,7 @@ public class Alien3Movement : MonoBehaviour {
 	private GameManager gm;
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
-	private bool temp;
+	private bool tickScheduled;
 
 	// Use this for initialization
 	void Start () {
@@ -97,16 +97,16 @@ public class Alien3Movement : MonoBehaviour {
 	}
 	// Update is called once per frame
 	void Update () {
-		// The temp latch stops InvokeRepeating from being queued again on every frame.
-		if (gm.bgAlien1Screen.activeSelf && !temp) {
+		// The tickScheduled latch stops InvokeRepeating from being queued again on every frame.
+		if (gm.bgAlien1Screen.activeSelf && !tickScheduled) {
 			InvokeRepeating ("movement", 1.0f, 1.0f);
 			shark.transform.localScale = new Vector3(1,1,1);
-			temp = true;
+			tickScheduled = true;
 		}
-		// Any other screen cancels the schedule and clears temp, so the next activation starts
+		// Any other screen cancels the schedule and clears tickScheduled, so the next activation starts
 		// fresh from timer 0.
 		if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bg1Screen.activeSelf|| gm.bgAlien2Screen.activeSelf) {
-			temp = false;
+			tickScheduled = false;
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1, 1, 1);
 			CancelInvoke ("movement");

@@ -24,7 +24,7 @@ public class Alien4Movement : MonoBehaviour {
 	private GameManager gm;
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
-	private bool temp;
+	private bool tickScheduled;
 
 	// Use this for initialization
 	void Start () {
@@ -93,15 +93,15 @@ public class Alien4Movement : MonoBehaviour {
 	}
 	// Update is called once per frame
 	void Update () {
-		// temp guards against stacking repeated InvokeRepeating schedules across frames.
-		if (gm.bgAlien1Screen.activeSelf && !temp) {
+		// tickScheduled guards against stacking repeated InvokeRepeating schedules across frames.
+		if (gm.bgAlien1Screen.activeSelf && !tickScheduled) {
 			InvokeRepeating ("movement", 1.0f, 1.0f);
 			shark.transform.localScale = new Vector3(1,1,1);
-			temp = true;
+			tickScheduled = true;
 		}
-		// Leaving for any listed screen cancels the cycle and arms temp for the next entry.
+		// Leaving for any listed screen cancels the cycle and arms tickScheduled for the next entry.
 		if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bg1Screen.activeSelf|| gm.bgAlien2Screen.activeSelf) {
-			temp = false;
+			tickScheduled = false;
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1, 1, 1);
 			CancelInvoke ("movement");

@@ -24,7 +24,7 @@ public class Alien5Movement : MonoBehaviour {
 	private GameManager gm;
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
-	private bool temp;
+	private bool tickScheduled;
 
 	// Use this for initialization
 	void Start () {
@@ -92,16 +92,16 @@ public class Alien5Movement : MonoBehaviour {
 	}
 	// Update is called once per frame
 	void Update () {
-		// The temp flag ensures the one-second schedule is registered only once per visit to the
+		// The tickScheduled flag ensures the one-second schedule is registered only once per visit to the
 		// screen.
-		if (gm.bgAlien1Screen.activeSelf && !temp) {
+		if (gm.bgAlien1Screen.activeSelf && !tickScheduled) {
 			InvokeRepeating ("movement", 1.0f, 1.0f);
 			shark.transform.localScale = new Vector3(1,1,1);
-			temp = true;
+			tickScheduled = true;
 		}
-		// Any other screen stops movement and clears temp, so the cycle restarts at timer 0.
+		// Any other screen stops movement and clears tickScheduled, so the cycle restarts at timer 0.
 		if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bg1Screen.activeSelf|| gm.bgAlien2Screen.activeSelf) {
-			temp = false;
+			tickScheduled = false;
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1, 1, 1);
 			CancelInvoke ("movement");

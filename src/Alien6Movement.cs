@@ -37,7 +37,7 @@ public class Alien6Movement : MonoBehaviour {
     /// True once InvokeRepeating has been scheduled for the current showing, so movement is not
     /// stacked every frame.
     /// </summary>
-    private bool temp;
+    private bool tickScheduled;
     void Start()
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
@@ -109,19 +109,19 @@ public class Alien6Movement : MonoBehaviour {
     }
     void Update()
     {
-        if (gm.bgAlien1Screen.activeSelf && temp == false)
+        if (gm.bgAlien1Screen.activeSelf && tickScheduled == false)
         {
             // The first call comes one second after the screen appears and repeats every second.
-            // The temp guard keeps it to a single schedule.
+            // The tickScheduled guard keeps it to a single schedule.
             InvokeRepeating("movement", 1F, 1F);
             shark.transform.localScale = new Vector3(1, 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
         // Any other screen cancels the cycle and resets the timer, so the next showing starts
         // again from tick 1.
         if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien2Screen.activeSelf || gm.bg1Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
             CancelInvoke("movement");

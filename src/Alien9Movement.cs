@@ -42,7 +42,7 @@ public class Alien9Movement : MonoBehaviour
     /// Keeps InvokeRepeating from being started again every frame while the shark screen stays
     /// active.
     /// </summary>
-    bool temp; //start/stop InvokeRepeating
+    bool tickScheduled; //start/stop InvokeRepeating
 
     void Start()
     {
@@ -124,20 +124,20 @@ public class Alien9Movement : MonoBehaviour
     //same as alien movement but some scenes dont have alien or shark in the scene
     void Update()
     {
-        if (gm.bgAlien2Screen.activeSelf && temp == false)
+        if (gm.bgAlien2Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1, 1);
 
             shark.transform.localScale = new Vector3(1, 1, 1); //shark closes mouth
 
-            temp = true;
+            tickScheduled = true;
         }  //same as alien movement but theres other animals like titans 3 becouse of this cant use the movement in the parent
        
         // Any other screen stops the ticks and closes the mouth, so a later visit starts from
         // timer 0.
         if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bg1Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
 
             shark.transform.localScale = new Vector3(1, 1, 1); //shark close mouth

@@ -10,8 +10,8 @@ public class AlienPoop11 : MonoBehaviour {
 	int timer;
 	public GameObject shark;
 	public GameObject sharkparent;
-	double temptime;
-	bool temp;
+	double newBalance;
+	bool tickScheduled;
 	// Use this for initialization
 	void Start () {
 		gm = (GameManager)FindObjectOfType (typeof(GameManager));
@@ -29,8 +29,8 @@ public class AlienPoop11 : MonoBehaviour {
 			} else {
 				StopCoroutine ("poopeffecrShark");
 			}
-			temptime = 100 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies", temptime.ToString ());
+			newBalance = 100 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies", newBalance.ToString ());
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		} else if (timer >= 20 && timer < 21) {
 			poop2 ();
@@ -40,14 +40,14 @@ public class AlienPoop11 : MonoBehaviour {
 			} else {
 				StopCoroutine ("poopeffecrShark");
 			}
-			temptime = 100 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies", temptime.ToString ());
+			newBalance = 100 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies", newBalance.ToString ());
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		} else if (timer >= 21) {
 			timer = 0;
 		}
 		if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bg1Screen.activeSelf || gm.bgAlien1Screen.activeSelf) {
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke ("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1, 1, 1);
@@ -91,15 +91,15 @@ public class AlienPoop11 : MonoBehaviour {
 			poop1 ();
 			shark.transform.localScale = new Vector3 (1, .8f, 1);
 			StartCoroutine (poopeffecrShark (.2f));
-			temptime = 100+double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies",temptime.ToString() );
+			newBalance = 100+double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies",newBalance.ToString() );
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		} else if (timer >= 11 && timer < 21) {
 			poop2 ();
 			shark.transform.localScale = new Vector3 (1, .8f, 1);
 			StartCoroutine (poopeffecrShark (.2f));
-			temptime = 100+double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies",temptime.ToString() );
+			newBalance = 100+double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies",newBalance.ToString() );
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		}
 	}
@@ -109,10 +109,10 @@ public class AlienPoop11 : MonoBehaviour {
 		shark.transform.localScale = new Vector3 (1, 1, 1);
 	}
 	void Update() {
-		if(gm.bgAlien2Screen.activeSelf && !temp){
+		if(gm.bgAlien2Screen.activeSelf && !tickScheduled){
 			CancelInvoke ("pooptime");
 			InvokeRepeating ("pooptime", 1, 1);
-			temp = true;
+			tickScheduled = true;
 		}
 	}
 }

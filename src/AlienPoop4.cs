@@ -11,8 +11,8 @@ public class AlienPoop4 : MonoBehaviour {
 	int timer;
 	public GameObject shark;
 	public GameObject sharkparent;
-	double temptime;
-	bool temp;
+	double newBalance;
+	bool tickScheduled;
 	// Use this for initialization
 	void Start () {
 		gm = (GameManager)FindObjectOfType (typeof(GameManager));
@@ -30,8 +30,8 @@ public class AlienPoop4 : MonoBehaviour {
 			} else {
 				StopCoroutine ("poopeffecrShark");
 			}
-			temptime = 1 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies", temptime.ToString ());
+			newBalance = 1 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies", newBalance.ToString ());
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		} else if (timer >= 20 && timer < 21) {
 			poop2 ();
@@ -41,14 +41,14 @@ public class AlienPoop4 : MonoBehaviour {
 			} else {
 				StopCoroutine ("poopeffecrShark");
 			}
-			temptime = 10 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies", temptime.ToString ());
+			newBalance = 10 + double.Parse (PlayerPrefs.GetString ("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies", newBalance.ToString ());
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		} else if (timer >= 21) {
 			timer = 0;
 		}
 		if (gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bg1Screen.activeSelf || gm.bgAlien2Screen.activeSelf) {
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke ("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1, 1, 1);
@@ -92,15 +92,15 @@ public class AlienPoop4 : MonoBehaviour {
 			poop1 ();
 			shark.transform.localScale = new Vector3 (1, .8f, 1);
 			StartCoroutine (poopeffecrShark (.2f));
-			temptime = 1+double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies",temptime.ToString() );
+			newBalance = 1+double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies",newBalance.ToString() );
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		} else if (timer >= 11 && timer < 21) {
 			poop2 ();
 			shark.transform.localScale = new Vector3 (1, .8f, 1);
 			StartCoroutine (poopeffecrShark (.2f));
-			temptime = 10+double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString ("gameRubies",temptime.ToString() );
+			newBalance = 10+double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString ("gameRubies",newBalance.ToString() );
 			gm.gameRubiesLabel.text = gm.Calculations (PlayerPrefs.GetString ("gameRubies"));
 		}
 	}
@@ -110,10 +110,10 @@ public class AlienPoop4 : MonoBehaviour {
 		shark.transform.localScale = new Vector3 (1, 1, 1);
 	}
 	void Update() {
-		if(gm.bgAlien1Screen.activeSelf && !temp){
+		if(gm.bgAlien1Screen.activeSelf && !tickScheduled){
 			CancelInvoke ("pooptime");
 			InvokeRepeating ("pooptime", 1, 1);
-			temp = true;
+			tickScheduled = true;
 		}
 	}
 }

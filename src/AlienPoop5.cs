@@ -14,14 +14,14 @@ public class AlienPoop5 : MonoBehaviour {
     int timer;
     public GameObject shark;
     public GameObject sharkparent;
-    double temptime;
-    bool temp;
+    double newBalance;
+    bool tickScheduled;
 
     // Use this for initialization
     void Start () {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         InvokeRepeating("pooptime", 1f, 1f);
-        temp = true;
+        tickScheduled = true;
     }
     void pooptime()
     {
@@ -44,8 +44,8 @@ public class AlienPoop5 : MonoBehaviour {
             }
             // Rubies are stored as a string; double.Parse throws if the key is absent or not
             // numeric, and the add, save and label refresh are then skipped.
-            temptime = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 20 && timer < 21)
@@ -60,8 +60,8 @@ public class AlienPoop5 : MonoBehaviour {
             {
                 StopCoroutine("poopeffecrShark");
             }
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 21)
@@ -70,12 +70,12 @@ public class AlienPoop5 : MonoBehaviour {
         }
 
         // Any other screen being active cancels the repeating tick, zeroes the timer and restores
-        // full height, and clearing temp lets Update restart ticking later.
+        // full height, and clearing tickScheduled lets Update restart ticking later.
         if (gm.bg2Screen.activeSelf == true || gm.bg3Screen.activeSelf == true ||
             gm.bg4Screen.activeSelf == true || gm.titansScreen.activeSelf == true ||
             gm.bg1Screen.activeSelf == true || gm.bgAlien2Screen.activeSelf == true)
         {
-            temp = false;
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -144,8 +144,8 @@ public class AlienPoop5 : MonoBehaviour {
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 11 && timer < 21)
@@ -153,8 +153,8 @@ public class AlienPoop5 : MonoBehaviour {
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
     }
@@ -169,12 +169,12 @@ public class AlienPoop5 : MonoBehaviour {
     // Update is called once per frame
     void Update () {
 
-        // Temp makes InvokeRepeating run once per return to this screen; without it every frame
+        // tickScheduled makes InvokeRepeating run once per return to this screen; without it every frame
         // would add another repeating timer.
-        if (gm.bgAlien1Screen.activeSelf == true && !temp)
+        if (gm.bgAlien1Screen.activeSelf == true && !tickScheduled)
         {
             InvokeRepeating("pooptime", 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         
     }

@@ -13,8 +13,8 @@ public class AlienPoop6 : MonoBehaviour {
     int timer;
     public GameObject shark;
     public GameObject sharkparent;
-    double temptime;
-    bool temp;
+    double newBalance;
+    bool tickScheduled;
 
     // Use this for initialization
     void Start () {
@@ -42,8 +42,8 @@ public class AlienPoop6 : MonoBehaviour {
             }
             // Parse throws on a missing or non-numeric saved value, leaving the total and label
             // unchanged for this tick.
-            temptime = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 20 && timer < 21)
@@ -58,8 +58,8 @@ public class AlienPoop6 : MonoBehaviour {
             {
                 StopCoroutine("poopeffecrShark");
             }
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 21)
@@ -71,7 +71,7 @@ public class AlienPoop6 : MonoBehaviour {
             gm.bg4Screen.activeSelf == true || gm.titansScreen.activeSelf == true ||
             gm.bg1Screen.activeSelf == true || gm.bgAlien2Screen.activeSelf == true)
         {
-            temp = false;
+            tickScheduled = false;
             // Leaving for another screen stops the timer and zeroes it, so coming back restarts
             // the cycle from the beginning.
             CancelInvoke("pooptime");
@@ -142,8 +142,8 @@ public class AlienPoop6 : MonoBehaviour {
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 1 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 11 && timer < 21)
@@ -151,8 +151,8 @@ public class AlienPoop6 : MonoBehaviour {
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
     }
@@ -167,13 +167,13 @@ public class AlienPoop6 : MonoBehaviour {
     // Update is called once per frame
     void Update () {
 
-        // Restarts the one-second tick when this habitat shows; temp stays true until pooptime
+        // Restarts the one-second tick when this habitat shows; tickScheduled stays true until pooptime
         // sees another screen.
-        if (gm.bgAlien1Screen.activeSelf == true && !temp)
+        if (gm.bgAlien1Screen.activeSelf == true && !tickScheduled)
         {
             CancelInvoke("pooptime");
             InvokeRepeating("pooptime", 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         
     }

@@ -12,14 +12,14 @@ public class AlienPoop7 : MonoBehaviour {
     int timer;
     public GameObject shark;
     public GameObject sharkparent;
-    double temptime;
-    bool temp;
+    double newBalance;
+    bool tickScheduled;
 
     // Use this for initialization
     void Start () {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         InvokeRepeating("pooptime", 1f, 1f);
-        temp = true;
+        tickScheduled = true;
     }
     void pooptime()
     {
@@ -42,8 +42,8 @@ public class AlienPoop7 : MonoBehaviour {
             }
             // Saved rubies must parse as a double; a missing or bad value throws and stops this
             // tick before the save.
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 20 && timer < 21)
@@ -58,8 +58,8 @@ public class AlienPoop7 : MonoBehaviour {
             {
                 StopCoroutine("poopeffecrShark");
             }
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 21)
@@ -73,7 +73,7 @@ public class AlienPoop7 : MonoBehaviour {
             gm.bg4Screen.activeSelf == true || gm.titansScreen.activeSelf == true ||
             gm.bg1Screen.activeSelf == true || gm.bgAlien1Screen.activeSelf == true)
         {
-            temp = false;
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -141,8 +141,8 @@ public class AlienPoop7 : MonoBehaviour {
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 11 && timer < 21)
@@ -150,8 +150,8 @@ public class AlienPoop7 : MonoBehaviour {
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
     }
@@ -166,12 +166,12 @@ public class AlienPoop7 : MonoBehaviour {
     // Update is called once per frame
     void Update () {
 
-        // Temp guards against stacking repeating timers across frames; it resets only when
+        // tickScheduled guards against stacking repeating timers across frames; it resets only when
         // pooptime sees another screen.
-        if (gm.bgAlien2Screen.activeSelf == true && !temp)
+        if (gm.bgAlien2Screen.activeSelf == true && !tickScheduled)
         {
             InvokeRepeating("pooptime", 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         
     }

@@ -13,8 +13,8 @@ public class AlienPoop8 : MonoBehaviour {
     int timer;
     public GameObject shark;
     public GameObject sharkparent;
-    double temptime;
-    bool temp;
+    double newBalance;
+    bool tickScheduled;
 
     // Use this for initialization
     void Start () {
@@ -40,8 +40,8 @@ public class AlienPoop8 : MonoBehaviour {
             }
             // Parse throws on a missing or non-numeric saved value, which skips the save and label
             // refresh for this tick.
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 20 && timer < 21)
@@ -56,8 +56,8 @@ public class AlienPoop8 : MonoBehaviour {
             {
                 StopCoroutine("poopeffecrShark");
             }
-            temptime = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 21)
@@ -71,7 +71,7 @@ public class AlienPoop8 : MonoBehaviour {
             gm.bg4Screen.activeSelf == true || gm.titansScreen.activeSelf == true ||
             gm.bg1Screen.activeSelf == true || gm.bgAlien1Screen.activeSelf == true)
         {
-            temp = false;
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -139,8 +139,8 @@ public class AlienPoop8 : MonoBehaviour {
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
         else if (timer >= 11 && timer < 21)
@@ -148,8 +148,8 @@ public class AlienPoop8 : MonoBehaviour {
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-            PlayerPrefs.SetString("gameRubies", temptime.ToString());
+            newBalance = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+            PlayerPrefs.SetString("gameRubies", newBalance.ToString());
             gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
         }
     }
@@ -164,13 +164,13 @@ public class AlienPoop8 : MonoBehaviour {
     // Update is called once per frame
     void Update () {
 
-        // Restarts the tick once per return to the second alien habitat; temp blocks a second
+        // Restarts the tick once per return to the second alien habitat; tickScheduled blocks a second
         // repeating timer.
-        if (gm.bgAlien2Screen.activeSelf == true && !temp)
+        if (gm.bgAlien2Screen.activeSelf == true && !tickScheduled)
         {
             CancelInvoke("pooptime");
             InvokeRepeating("pooptime", 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         
     }

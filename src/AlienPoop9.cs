@@ -12,13 +12,13 @@ public class AlienPoop9 : MonoBehaviour {
 	private int timer;
 	public GameObject shark;
 	public GameObject sharkparent;
-	private double temptime;
-	private bool temp;
+	private double newBalance;
+	private bool tickScheduled;
 
 	void Start(){
 		gm = (GameManager) FindObjectOfType(typeof(GameManager));
 		InvokeRepeating ("pooptime", 1.0f, 1.0f);
-		temp = true;
+		tickScheduled = true;
 	}
 	/// <summary>
 	/// Runs once a second. The count cycles 1 to 21: tick 10 gives poop1 and 10 rubies, tick 20
@@ -38,8 +38,8 @@ public class AlienPoop9 : MonoBehaviour {
 			}
 			// Rubies are stored as a number string in PlayerPrefs, so the balance is parsed, added
 			// to and written back. For example, "250" becomes "260".
-			temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString("gameRubies", temptime.ToString());
+			newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString("gameRubies", newBalance.ToString());
 			gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
 		}else if(timer>=20f&&timer<21f){
 			poop2();
@@ -49,52 +49,52 @@ public class AlienPoop9 : MonoBehaviour {
 			}else{
 				StopCoroutine("poopeffecrShark");
 			}
-			temptime = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString("gameRubies", temptime.ToString());
+			newBalance = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString("gameRubies", newBalance.ToString());
 			gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
 		}else if(timer>=21f){
 			timer = 0;
 		}
-		// Showing any other scene stops the tick, resets the count and scale, and clears temp so
+		// Showing any other scene stops the tick, resets the count and scale, and clears tickScheduled so
 		// Update restarts the tick on return.
 		if (gm.bg2Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1f, 1f, 1f);
 		}
 		if (gm.bg3Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1f, 1f, 1f);
 		}
 		if (gm.bg4Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1f, 1f, 1f);
 		}
 		if (gm.titansScreen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1f, 1f, 1f);
 		}
 		if (gm.bg1Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1f, 1f, 1f);
 		}
 		if (gm.bgAlien1Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			CancelInvoke("pooptime");
 			timer = 0;
 			shark.transform.localScale = new Vector3 (1f, 1f, 1f);
@@ -135,15 +135,15 @@ public class AlienPoop9 : MonoBehaviour {
 			shark.transform.localScale = new Vector3 (1.0f, .8f, 1f);
 			StartCoroutine(poopeffecrShark(0.2f));
 
-			temptime = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString("gameRubies", temptime.ToString());
+			newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString("gameRubies", newBalance.ToString());
 			gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
 		}else if(timer>=11f&&timer<21f){
 			poop2();
 			shark.transform.localScale = new Vector3 (1.0f, .8f, 1f);
 			StartCoroutine(poopeffecrShark(0.2f));
-			temptime = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
-			PlayerPrefs.SetString("gameRubies", temptime.ToString());
+			newBalance = 100 + double.Parse(PlayerPrefs.GetString("gameRubies"));
+			PlayerPrefs.SetString("gameRubies", newBalance.ToString());
 			gm.gameRubiesLabel.text = gm.Calculations(PlayerPrefs.GetString("gameRubies"));
 		}
 	}
@@ -152,11 +152,11 @@ public class AlienPoop9 : MonoBehaviour {
 		shark.transform.localScale = new Vector3 (1.0f, 1f, 1f);
 	}
 	void Update(){
-		// temp stops this from scheduling the tick again on every frame while the scene stays
+		// tickScheduled stops this from scheduling the tick again on every frame while the scene stays
 		// shown.
-		if(gm.bgAlien2Screen.activeSelf&&!temp){
+		if(gm.bgAlien2Screen.activeSelf&&!tickScheduled){
 			InvokeRepeating ("pooptime", 1.0f, 1.0f);
-			temp=true;
+			tickScheduled=true;
 
 		}
 	}

@@ -33,7 +33,7 @@ public class Shark10Movement : MonoBehaviour
 
     GameManager gm;
 
-    bool temp = false;
+    bool tickScheduled = false;
 
     public float velocidadxMax = 0.25f;
     public float velocidadyMax = 1.5f;
@@ -114,19 +114,19 @@ public class Shark10Movement : MonoBehaviour
     void Update()
     {
 
-        // temp guards against scheduling movement again every frame.
-        if(gm.bg2Screen.activeSelf && temp == false)
+        // tickScheduled guards against scheduling movement again every frame.
+        if(gm.bg2Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating ("movement", 1.0f, 1.0f);
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
-            temp = true;
+            tickScheduled = true;
         }
 
         // Showing any other listed screen, bg1 included, stops this shark's tick and resets its
         // cycle.
         if(gm.bg1Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0.0f;
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
             CancelInvoke("movement");

@@ -41,7 +41,7 @@ public class Shark11Movement : MonoBehaviour
     public GameObject shark;
 
     GameManager gm;
-    bool temp;
+    bool tickScheduled;
     
 
     // Use this for initialization
@@ -117,20 +117,20 @@ public class Shark11Movement : MonoBehaviour
 
     void Update()
     {
-        // The temp flag keeps InvokeRepeating from being registered again on every frame while
+        // The tickScheduled flag keeps InvokeRepeating from being registered again on every frame while
         // bg2Screen stays active.
-        if (gm.bg2Screen.activeSelf && temp == false)
+        if (gm.bg2Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1f, 1f);
             shark.transform.localScale = new Vector3(1, 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
 
-        // Any other screen stops the cycle and resets it. Because temp is cleared, returning to
+        // Any other screen stops the cycle and resets it. Because tickScheduled is cleared, returning to
         // bg2Screen starts movement again after a 1s delay.
         if(gm.bg1Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
             CancelInvoke("movement");

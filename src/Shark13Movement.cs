@@ -27,7 +27,7 @@ public class Shark13Movement : MonoBehaviour
 	bool moveleft;
 	bool moveright;
 
-	bool temp;
+	bool tickScheduled;
 
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
@@ -116,19 +116,19 @@ public class Shark13Movement : MonoBehaviour
 	void Update()
 	{
 
-		if (gm.bg3Screen.activeSelf && !temp)
+		if (gm.bg3Screen.activeSelf && !tickScheduled)
 		{
-			// temp keeps this from stacking a new repeating call each frame.
+			// tickScheduled keeps this from stacking a new repeating call each frame.
 			InvokeRepeating("movement", 1f, 1f);
 			shark.transform.localScale = new Vector3(1, 1, 1);
-			temp = true;
+			tickScheduled = true;
 		}
 
-		// Leaving for any listed screen cancels the tick and clears temp. timer starts from 0 on
+		// Leaving for any listed screen cancels the tick and clears tickScheduled. timer starts from 0 on
 		// return.
 		if (gm.bg2Screen.activeSelf || gm.bg1Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			timer = 0;
 			shark.transform.localScale = new Vector3(1, 1, 1);
 			CancelInvoke("movement");

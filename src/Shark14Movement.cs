@@ -28,7 +28,7 @@ public class Shark14Movement : MonoBehaviour
 	bool moveleft;
 	bool moveright;
 
-	bool temp;
+	bool tickScheduled;
 
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
@@ -113,18 +113,18 @@ public class Shark14Movement : MonoBehaviour
 	void Update()
 	{
 
-		if (gm.bg3Screen.activeSelf && !temp)
+		if (gm.bg3Screen.activeSelf && !tickScheduled)
 		{
-			// temp prevents stacking repeating calls across frames.
+			// tickScheduled prevents stacking repeating calls across frames.
 			InvokeRepeating("movement", 1f, 1f);
 			shark.transform.localScale = new Vector3(1, 1, 1);
-			temp = true;
+			tickScheduled = true;
 		}
 
 		// Another screen cancels the tick and resets the state for the next bg3Screen visit.
 		if (gm.bg2Screen.activeSelf || gm.bg1Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			timer = 0;
 			shark.transform.localScale = new Vector3(1, 1, 1);
 			CancelInvoke("movement");

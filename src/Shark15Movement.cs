@@ -28,7 +28,7 @@ public class Shark15Movement : MonoBehaviour
 	bool moveleft;
 	bool moveright;
 
-	bool temp;
+	bool tickScheduled;
 
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
@@ -112,18 +112,18 @@ public class Shark15Movement : MonoBehaviour
 	void Update()
 	{
 
-		if (gm.bg3Screen.activeSelf && !temp)
+		if (gm.bg3Screen.activeSelf && !tickScheduled)
 		{
-			// temp keeps one repeating call per visit.
+			// tickScheduled keeps one repeating call per visit.
 			InvokeRepeating("movement", 1f, 1f);
 			shark.transform.localScale = new Vector3(1, 1, 1);
-			temp = true;
+			tickScheduled = true;
 		}
 
-		// Any other screen cancels the tick and resets timer and temp.
+		// Any other screen cancels the tick and resets timer and tickScheduled.
 		if (gm.bg2Screen.activeSelf || gm.bg1Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
 		{
-			temp = false;
+			tickScheduled = false;
 			timer = 0;
 			shark.transform.localScale = new Vector3(1, 1, 1);
 			CancelInvoke("movement");

@@ -36,7 +36,7 @@ public class Shark16Movement : MonoBehaviour
     /// Set once the one-second InvokeRepeating has started, so Update does not start a second
     /// repeat every frame.
     /// </summary>
-    bool temp = false;
+    bool tickScheduled = false;
 
     // Use this for initialization
     void Start()
@@ -123,17 +123,17 @@ public class Shark16Movement : MonoBehaviour
     {
         // Starts the tick one second after the scene appears. The guard flag is cleared only when
         // another screen shows.
-        if (gm.bg3Screen.activeSelf && temp == false)
+        if (gm.bg3Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1f, 1f);
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         // On any other screen the cycle stops and timer restarts at 0, so facing starts over when
         // the scene returns.
         if (gm.bg2Screen.activeSelf || gm.bg1Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
             CancelInvoke("movement");

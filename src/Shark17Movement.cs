@@ -30,7 +30,7 @@ public class Shark17Movement : MonoBehaviour
     /// <summary>
     /// Prevents stacking InvokeRepeating calls while bg3Screen stays active.
     /// </summary>
-    bool temp = false;
+    bool tickScheduled = false;
 
     // Use this for initialization
     void Start()
@@ -105,17 +105,17 @@ public class Shark17Movement : MonoBehaviour
 
     private void Update()
     {
-        if (gm.bg3Screen.activeSelf && temp == false)
+        if (gm.bg3Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1f, 1f);
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         // Leaving for another screen cancels the tick and clears the flag, so returning to
         // bg3Screen restarts it.
         if (gm.bg2Screen.activeSelf || gm.bg1Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
             CancelInvoke("movement");

@@ -29,7 +29,7 @@ public class Shark18Movement : MonoBehaviour
     /// <summary>
     /// Guard so the one-second repeat is started only once per visit to bg3Screen.
     /// </summary>
-    bool temp = false;
+    bool tickScheduled = false;
 
     // Use this for initialization
     void Start()
@@ -103,16 +103,16 @@ public class Shark18Movement : MonoBehaviour
 
     private void Update()
     {
-        if (gm.bg3Screen.activeSelf && temp == false)
+        if (gm.bg3Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1f, 1f);
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
         // Any other screen stops the tick every frame it is visible and resets scale and timer.
         if (gm.bg2Screen.activeSelf || gm.bg1Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1f, 1f, 1f);
             CancelInvoke("movement");

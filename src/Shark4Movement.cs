@@ -33,7 +33,7 @@ public class Shark4Movement : MonoBehaviour
 
     GameManager gm;
 
-    bool temp = false;
+    bool tickScheduled = false;
 
     public float velocidadxMax = 0.25f;
     public float velocidadyMax = 0.75f;
@@ -123,20 +123,20 @@ public class Shark4Movement : MonoBehaviour
     void Update()
     {
 
-        // temp stops InvokeRepeating from being scheduled again every frame while bg1 stays
+        // tickScheduled stops InvokeRepeating from being scheduled again every frame while bg1 stays
         // visible.
-        if(gm.bg1Screen.activeSelf && temp == false)
+        if(gm.bg1Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating ("movement", 1.0f, 1.0f);
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
-            temp = true;
+            tickScheduled = true;
         }
 
         // Showing any other background stops the tick, resets the cycle and the scale, and clears
-        // temp so returning to bg1 starts a fresh schedule.
+        // tickScheduled so returning to bg1 starts a fresh schedule.
         if(gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0.0f;
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
             CancelInvoke("movement");

@@ -33,7 +33,7 @@ public class Shark5Movement : MonoBehaviour
 
     GameManager gm;
 
-    bool temp = false;
+    bool tickScheduled = false;
 
     public float velocidadxMax = 0.25f;
     public float velocidadyMax = 0.75f;
@@ -113,19 +113,19 @@ public class Shark5Movement : MonoBehaviour
     void Update()
     {
 
-        // temp keeps InvokeRepeating from stacking up every frame.
-        if(gm.bg1Screen.activeSelf && temp == false)
+        // tickScheduled keeps InvokeRepeating from stacking up every frame.
+        if(gm.bg1Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating ("movement", 1.0f, 1.0f);
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
-            temp = true;
+            tickScheduled = true;
         }
 
         // Leaving bg1 for any listed screen cancels the tick and lets a later return reschedule
         // it.
         if(gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0.0f;
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
             CancelInvoke("movement");

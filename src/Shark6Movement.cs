@@ -32,7 +32,7 @@ public class Shark6Movement : MonoBehaviour
 
     GameManager gm;
 
-    bool temp = false;
+    bool tickScheduled = false;
 
     public float velocidadxMax = 0.25f;
     public float velocidadyMax = 0.75f;
@@ -111,18 +111,18 @@ public class Shark6Movement : MonoBehaviour
     void Update()
     {
 
-        // temp prevents duplicate InvokeRepeating schedules.
-        if(gm.bg1Screen.activeSelf && temp == false)
+        // tickScheduled prevents duplicate InvokeRepeating schedules.
+        if(gm.bg1Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating ("movement", 1.0f, 1.0f);
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
-            temp = true;
+            tickScheduled = true;
         }
 
         // Any other listed screen stops the tick and resets state for a fresh start on bg1.
         if(gm.bg2Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0.0f;
             shark.transform.localScale = new Vector3(1.0f, 1.0f, 1.0f);
             CancelInvoke("movement");

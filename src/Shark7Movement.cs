@@ -40,7 +40,7 @@ public class Shark7Movement : MonoBehaviour
     public GameObject shark;
 
     GameManager gm;
-    bool temp;
+    bool tickScheduled;
     
 
     // Use this for initialization
@@ -113,19 +113,19 @@ public class Shark7Movement : MonoBehaviour
 
     void Update()
     {
-        // The temp flag stops InvokeRepeating from being registered on every frame while bg2Screen
+        // The tickScheduled flag stops InvokeRepeating from being registered on every frame while bg2Screen
         // is active.
-        if (gm.bg2Screen.activeSelf && temp == false)
+        if (gm.bg2Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1f, 1f);
             shark.transform.localScale = new Vector3(1, 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
 
         // Any other screen resets the cycle. Returning to bg2Screen restarts it after a 1s delay.
         if(gm.bg1Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
             CancelInvoke("movement");

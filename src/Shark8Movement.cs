@@ -40,7 +40,7 @@ public class Shark8Movement : MonoBehaviour
     public GameObject shark;
 
     GameManager gm;
-    bool temp;
+    bool tickScheduled;
     
 
     // Use this for initialization
@@ -112,18 +112,18 @@ public class Shark8Movement : MonoBehaviour
 
     void Update()
     {
-        // The temp flag stops InvokeRepeating from being registered on every frame.
-        if (gm.bg2Screen.activeSelf && temp == false)
+        // The tickScheduled flag stops InvokeRepeating from being registered on every frame.
+        if (gm.bg2Screen.activeSelf && tickScheduled == false)
         {
             InvokeRepeating("movement", 1f, 1f);
             shark.transform.localScale = new Vector3(1, 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
 
         // Any other screen resets the cycle. Returning to bg2Screen restarts it after a 1s delay.
         if(gm.bg1Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
             CancelInvoke("movement");

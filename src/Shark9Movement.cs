@@ -28,7 +28,7 @@ public class Shark9Movement : MonoBehaviour
 	bool moveleft;
 	bool moveright;
 
-	bool temp;
+	bool tickScheduled;
 
 	public float velocidadxMax = 0.25f;
 	public float velocidadyMax = 1.5f;
@@ -130,20 +130,20 @@ public class Shark9Movement : MonoBehaviour
 	// Update is called once per frame
 	void Update()
     {
-		if (gm.bg2Screen.activeSelf && !temp)
+		if (gm.bg2Screen.activeSelf && !tickScheduled)
 		{
-			// temp ensures this is registered once per visit. Without it, every frame would add
+			// tickScheduled ensures this is registered once per visit. Without it, every frame would add
 			// another repeating call.
 			InvokeRepeating("movement", 1f, 1f);
 			shark.transform.localScale = new Vector3(1, 1, 1);
-			temp = true;
+			tickScheduled = true;
 		}
 
-		// Any other screen cancels the tick and clears temp, so the next visit to bg2Screen starts
+		// Any other screen cancels the tick and clears tickScheduled, so the next visit to bg2Screen starts
 		// the cycle afresh.
 		if (gm.bg1Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
 			{
-			temp = false;
+			tickScheduled = false;
 				timer = 0;
 				shark.transform.localScale = new Vector3(1, 1, 1);
 				CancelInvoke("movement");

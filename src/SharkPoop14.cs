@@ -16,17 +16,17 @@ public class SharkPoop14 : MonoBehaviour
     public GameObject shark;
     public GameObject sharkparent;
 
-    private double temptime;
+    private double newBalance;
 
-    private bool temp;
+    private bool tickScheduled;
     // Start is called before the first frame update
     void Start()
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         // Starts the tick before bg3 is checked, so Update does not restart it until a screen
-        // switch has cancelled it and cleared temp.
+        // switch has cancelled it and cleared tickScheduled.
         InvokeRepeating("pooptime", 1, 1);
-        temp = true;
+        tickScheduled = true;
     }
     private void pooptime()
     {
@@ -65,8 +65,8 @@ public class SharkPoop14 : MonoBehaviour
             // The balance is stored as a string and parsed every time, so a missing or non-numeric
             // gameCoins value makes double.Parse throw. Example: doublepoop=1 gives 10000*2 added,
             // 20000 coins.
-            temptime = (10000f* doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (10000f* doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -84,8 +84,8 @@ public class SharkPoop14 : MonoBehaviour
             }
             // The second drop pays ten times the first, so with both boosts it adds 100000*4 =
             // 400000.
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 5)
@@ -97,9 +97,9 @@ public class SharkPoop14 : MonoBehaviour
         if (gm.bg1Screen.activeSelf || gm.bg2Screen.activeSelf || gm.bg4Screen.activeSelf||gm.titansScreen.activeSelf
             || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            // Clearing temp lets Update restart the tick when bg3 becomes active again; the timer
+            // Clearing tickScheduled lets Update restart the tick when bg3 becomes active again; the timer
             // resets so the cycle starts over.
-            temp = false;
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -158,8 +158,8 @@ public class SharkPoop14 : MonoBehaviour
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
             // Unlike the timed drop, no boost multiplies this, so a tap always adds exactly 10000.
-            temptime = (10000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (10000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -167,8 +167,8 @@ public class SharkPoop14 : MonoBehaviour
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
         }
@@ -186,12 +186,12 @@ public class SharkPoop14 : MonoBehaviour
     private void Update()
     {
         
-        // temp keeps this from stacking a second InvokeRepeating on every frame while bg3 stays
+        // tickScheduled keeps this from stacking a second InvokeRepeating on every frame while bg3 stays
         // shown.
-        if (gm.bg3Screen.activeSelf&&!temp)
+        if (gm.bg3Screen.activeSelf&&!tickScheduled)
         {
             InvokeRepeating("pooptime", 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
     }
 }

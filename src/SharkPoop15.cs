@@ -15,14 +15,14 @@ public class SharkPoop15 : MonoBehaviour
     public GameObject shark;
     public GameObject sharkparent;
 
-    private double temptime;
+    private double newBalance;
 
-    private bool temp;
+    private bool tickScheduled;
     // Start is called before the first frame update
     void Start()
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
-        // The tick starts at once; temp is still false, so the first Update on bg3 replaces this
+        // The tick starts at once; tickScheduled is still false, so the first Update on bg3 replaces this
         // repeat with a fresh one.
         InvokeRepeating("pooptime", 1, 1);
     }
@@ -61,8 +61,8 @@ public class SharkPoop15 : MonoBehaviour
             }
             // Example: doublepoop only gives 10000*2 = 20000 added to the parsed string balance; a
             // non-numeric balance makes double.Parse throw.
-            temptime = (10000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (10000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -79,8 +79,8 @@ public class SharkPoop15 : MonoBehaviour
 
             }
             // The second drop adds 100000*multiplier, up to 400000.
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 5)
@@ -91,8 +91,8 @@ public class SharkPoop15 : MonoBehaviour
         if (gm.bg1Screen.activeSelf || gm.bg2Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf
             || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            // Resetting temp and the timer lets the cycle start fresh after Update sees bg3 again.
-            temp = false;
+            // Resetting tickScheduled and the timer lets the cycle start fresh after Update sees bg3 again.
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -149,8 +149,8 @@ public class SharkPoop15 : MonoBehaviour
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (10000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (10000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -158,8 +158,8 @@ public class SharkPoop15 : MonoBehaviour
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
         }
@@ -177,11 +177,11 @@ public class SharkPoop15 : MonoBehaviour
     {
         
         // The flag keeps this from adding a new repeat on every frame while bg3 stays shown.
-        if (gm.bg3Screen.activeSelf&&!temp)
+        if (gm.bg3Screen.activeSelf&&!tickScheduled)
         {
             CancelInvoke("pooptime");
             InvokeRepeating("pooptime", 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
     }
 }

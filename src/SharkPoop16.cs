@@ -15,17 +15,17 @@ public class SharkPoop16 : MonoBehaviour
     public GameObject shark;
     public GameObject sharkparent;
 
-    private double temptime;
+    private double newBalance;
 
-    private bool temp;
+    private bool tickScheduled;
     // Start is called before the first frame update
     void Start()
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
         // Begins ticking at once; after that Update restarts the tick only once a screen switch
-        // has cleared temp.
+        // has cleared tickScheduled.
         InvokeRepeating("pooptime", 1, 1);
-        temp = true;
+        tickScheduled = true;
     }
     private void pooptime()
     {
@@ -62,8 +62,8 @@ public class SharkPoop16 : MonoBehaviour
             }
             // Both drops pay the same here. Example: with both boosts, 100000*4 = 400000 is added
             // to the parsed balance.
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -79,8 +79,8 @@ public class SharkPoop16 : MonoBehaviour
                 StopCoroutine("poopeffecrShark");
 
             }
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 5)
@@ -92,9 +92,9 @@ public class SharkPoop16 : MonoBehaviour
         if (gm.bg1Screen.activeSelf || gm.bg2Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf
             || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            // temp=false lets Update restart the tick on return; the timer resets so the cycle
+            // tickScheduled=false lets Update restart the tick on return; the timer resets so the cycle
             // begins again.
-            temp = false;
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -151,8 +151,8 @@ public class SharkPoop16 : MonoBehaviour
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -160,8 +160,8 @@ public class SharkPoop16 : MonoBehaviour
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
         }
@@ -179,10 +179,10 @@ public class SharkPoop16 : MonoBehaviour
     {
         
         // The flag stops the tick from being stacked on every frame while bg3 stays shown.
-        if (gm.bg3Screen.activeSelf&&!temp)
+        if (gm.bg3Screen.activeSelf&&!tickScheduled)
         {
             InvokeRepeating("pooptime", 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
     }
 }

@@ -15,16 +15,16 @@ public class SharkPoop17 : MonoBehaviour
     public GameObject shark;
     public GameObject sharkparent;
 
-    private double temptime;
+    private double newBalance;
 
-    private bool temp;
+    private bool tickScheduled;
     // Start is called before the first frame update
     void Start()
     {
         gm = (GameManager)FindObjectOfType(typeof(GameManager));
-        // Ticks from the start; Update restarts it only after a screen switch has cleared temp.
+        // Ticks from the start; Update restarts it only after a screen switch has cleared tickScheduled.
         InvokeRepeating("pooptime", 1, 1);
-        temp = true;
+        tickScheduled = true;
     }
     private void pooptime()
     {
@@ -60,8 +60,8 @@ public class SharkPoop17 : MonoBehaviour
             }
             // Example: doublepoop only gives 100000*2 = 200000 added to the balance; double.Parse
             // throws on a non-numeric stored value.
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -77,8 +77,8 @@ public class SharkPoop17 : MonoBehaviour
                 StopCoroutine("poopeffecrShark");
 
             }
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 5)
@@ -89,8 +89,8 @@ public class SharkPoop17 : MonoBehaviour
         if (gm.bg1Screen.activeSelf || gm.bg2Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf
             || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            // Clearing temp lets Update start a new repeat when bg3 becomes active again.
-            temp = false;
+            // Clearing tickScheduled lets Update start a new repeat when bg3 becomes active again.
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -147,8 +147,8 @@ public class SharkPoop17 : MonoBehaviour
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -156,8 +156,8 @@ public class SharkPoop17 : MonoBehaviour
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
         }
@@ -176,10 +176,10 @@ public class SharkPoop17 : MonoBehaviour
         
         // Without the flag, a new InvokeRepeating would be added on every frame while bg3 is
         // shown.
-        if (gm.bg3Screen.activeSelf&&!temp)
+        if (gm.bg3Screen.activeSelf&&!tickScheduled)
         {
             InvokeRepeating("pooptime", 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
     }
 }

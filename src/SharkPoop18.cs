@@ -15,9 +15,9 @@ public class SharkPoop18 : MonoBehaviour
     public GameObject shark;
     public GameObject sharkparent;
 
-    private double temptime;
+    private double newBalance;
 
-    private bool temp;
+    private bool tickScheduled;
     // Start is called before the first frame update
     void Start()
     {
@@ -25,7 +25,7 @@ public class SharkPoop18 : MonoBehaviour
         // Ticks from the start; the flag makes Update wait for a screen switch before restarting
         // the tick.
         InvokeRepeating("pooptime", 1, 1);
-        temp = true;
+        tickScheduled = true;
     }
     private void pooptime()
     {
@@ -62,8 +62,8 @@ public class SharkPoop18 : MonoBehaviour
             }
             // Example: with both boosts, 100000*4 = 400000 is added; the balance round-trips
             // through a string each time.
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -79,8 +79,8 @@ public class SharkPoop18 : MonoBehaviour
                 StopCoroutine("poopeffecrShark");
 
             }
-            temptime = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000f * doublepoops) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 5)
@@ -92,7 +92,7 @@ public class SharkPoop18 : MonoBehaviour
             || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
             // The timer resets to 0 so the cycle begins at tick 1 after a return to bg3.
-            temp = false;
+            tickScheduled = false;
             CancelInvoke("pooptime");
             timer = 0;
             shark.transform.localScale = new Vector3(1, 1, 1);
@@ -149,8 +149,8 @@ public class SharkPoop18 : MonoBehaviour
             poop1();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (timer >= 4 && timer < 5)
@@ -158,8 +158,8 @@ public class SharkPoop18 : MonoBehaviour
             poop2();
             shark.transform.localScale = new Vector3(1, 0.8f, 1);
             StartCoroutine(poopeffecrShark(0.2f));
-            temptime = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            newBalance = (100000) + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
             gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
         }
@@ -176,11 +176,11 @@ public class SharkPoop18 : MonoBehaviour
     private void Update()
     {
         
-        // temp ensures only one repeating tick is added per visit to bg3.
-        if (gm.bg3Screen.activeSelf&&!temp)
+        // tickScheduled ensures only one repeating tick is added per visit to bg3.
+        if (gm.bg3Screen.activeSelf&&!tickScheduled)
         {
             InvokeRepeating("pooptime", 1, 1);
-            temp = true;
+            tickScheduled = true;
         }
     }
 }

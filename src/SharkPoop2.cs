@@ -24,12 +24,12 @@ public class SharkPoop2 : MonoBehaviour
     /// Holds the new balance as a double between parsing "gameCoins" and storing it back as a
     /// string.
     /// </summary>
-    double temptime;
+    double newBalance;
     /// <summary>
     /// Set once the one-second tick has been scheduled for the first tank scene. It is cleared when
     /// another scene stops the tick, so Update can schedule it again.
     /// </summary>
-    bool temp;
+    bool tickScheduled;
 
     // Start is called before the first frame update
     void Start()
@@ -38,7 +38,7 @@ public class SharkPoop2 : MonoBehaviour
 
         InvokeRepeating("pooptime", 1, 1);
 
-        temp = true;
+        tickScheduled = true;
 
     }
     /// <summary>
@@ -93,9 +93,9 @@ public class SharkPoop2 : MonoBehaviour
             }
             // Example: with both boosts the multiplier is 4, so a stored balance of "12" becomes
             // "16".
-            temptime = 1 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 1 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -119,9 +119,9 @@ public class SharkPoop2 : MonoBehaviour
                 StopCoroutine("poopeffecrShark");
 
             }
-            temptime = 1 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 1 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -138,7 +138,7 @@ public class SharkPoop2 : MonoBehaviour
         if (gm.bg2Screen.activeSelf == true || gm.bg3Screen.activeSelf == true || gm.bg4Screen.activeSelf == true || gm.titansScreen.activeSelf == true || gm.bgAlien1Screen.activeSelf == true || gm.bgAlien2Screen.activeSelf == true)
         {
 
-            temp = false;
+            tickScheduled = false;
 
             CancelInvoke("pooptime");
 
@@ -233,9 +233,9 @@ public class SharkPoop2 : MonoBehaviour
             StartCoroutine(poopeffecrShark(0.2f));
 
             // Tap payouts use the base amount only. The boost multiplier does not apply.
-            temptime = 1 + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 1 + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -249,9 +249,9 @@ public class SharkPoop2 : MonoBehaviour
 
             StartCoroutine(poopeffecrShark(0.2f));
 
-            temptime = 1 + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 1 + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -277,12 +277,12 @@ public class SharkPoop2 : MonoBehaviour
     {
 
         // Restarts the one-second tick when the first tank scene becomes active again.
-        if (gm.bg1Screen.activeSelf == true && temp == false)
+        if (gm.bg1Screen.activeSelf == true && tickScheduled == false)
         {
 
             InvokeRepeating("pooptime", 1, 1);
 
-            temp = true;
+            tickScheduled = true;
 
         }        
 

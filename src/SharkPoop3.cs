@@ -20,12 +20,12 @@ public class SharkPoop3 : MonoBehaviour
     public bool compressBool;
     public GameObject shark;
     public GameObject sharkparent;
-    double temptime;
+    double newBalance;
     /// <summary>
     /// Set once the one-second tick has been scheduled for the first tank scene. It is cleared when
     /// another scene stops the tick, so Update can schedule it again.
     /// </summary>
-    bool temp;
+    bool tickScheduled;
 
     // Start is called before the first frame update
     void Start()
@@ -34,7 +34,7 @@ public class SharkPoop3 : MonoBehaviour
 
         InvokeRepeating("pooptime", 1, 1);
 
-        temp = true;
+        tickScheduled = true;
 
     }
     void pooptime()
@@ -84,9 +84,9 @@ public class SharkPoop3 : MonoBehaviour
                 StopCoroutine("poopeffecrShark");
 
             }
-            temptime = 1 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 1 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -112,9 +112,9 @@ public class SharkPoop3 : MonoBehaviour
             }
             // Example: with double poop alone the multiplier is 2, so this adds 20 and a balance
             // of "5" becomes "25".
-            temptime = 10 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 10 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -131,7 +131,7 @@ public class SharkPoop3 : MonoBehaviour
         if (gm.bg2Screen.activeSelf == true || gm.bg3Screen.activeSelf == true || gm.bg4Screen.activeSelf == true || gm.titansScreen.activeSelf == true || gm.bgAlien1Screen.activeSelf == true || gm.bgAlien2Screen.activeSelf == true)
         {
 
-            temp = false;
+            tickScheduled = false;
 
             CancelInvoke("pooptime");
 
@@ -223,9 +223,9 @@ public class SharkPoop3 : MonoBehaviour
 
             StartCoroutine(poopeffecrShark(0.2f));
 
-            temptime = 1 + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 1 + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -240,9 +240,9 @@ public class SharkPoop3 : MonoBehaviour
             StartCoroutine(poopeffecrShark(0.2f));
 
             // Tap payouts use the base amount of 1 or 10. The boost multiplier does not apply.
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -268,12 +268,12 @@ public class SharkPoop3 : MonoBehaviour
     {
 
         // Restarts the one-second tick when the first tank scene becomes active again.
-        if (gm.bg1Screen.activeSelf == true && temp == false)
+        if (gm.bg1Screen.activeSelf == true && tickScheduled == false)
         {
 
             InvokeRepeating("pooptime", 1, 1);
 
-            temp = true;
+            tickScheduled = true;
 
         }        
 

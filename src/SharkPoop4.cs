@@ -19,12 +19,12 @@ public class SharkPoop4 : MonoBehaviour
     public bool compressBool;
     public GameObject shark;
     public GameObject sharkparent;
-    double temptime;
+    double newBalance;
     /// <summary>
     /// Set once the one-second tick has been scheduled for the first tank scene. It is cleared when
     /// another scene stops the tick, so Update can schedule it again.
     /// </summary>
-    bool temp;
+    bool tickScheduled;
 
     // Start is called before the first frame update
     void Start()
@@ -33,7 +33,7 @@ public class SharkPoop4 : MonoBehaviour
 
         InvokeRepeating("pooptime", 1, 1);
 
-        temp = true;
+        tickScheduled = true;
 
     }
     void pooptime()
@@ -84,9 +84,9 @@ public class SharkPoop4 : MonoBehaviour
 
             }
             // Example: with both boosts this adds 40, so a balance of "100" becomes "140".
-            temptime = 10 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 10 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -110,9 +110,9 @@ public class SharkPoop4 : MonoBehaviour
                 StopCoroutine("poopeffecrShark");
 
             }
-            temptime = 10 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 10 * multiple + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -129,7 +129,7 @@ public class SharkPoop4 : MonoBehaviour
         if (gm.bg2Screen.activeSelf == true || gm.bg3Screen.activeSelf == true || gm.bg4Screen.activeSelf == true || gm.titansScreen.activeSelf == true || gm.bgAlien1Screen.activeSelf == true || gm.bgAlien2Screen.activeSelf == true)
         {
 
-            temp = false;
+            tickScheduled = false;
 
             CancelInvoke("pooptime");
 
@@ -222,9 +222,9 @@ public class SharkPoop4 : MonoBehaviour
             StartCoroutine(poopeffecrShark(0.2f));
 
             // Tap payouts use the base amount of 10. The boost multiplier does not apply.
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -238,9 +238,9 @@ public class SharkPoop4 : MonoBehaviour
 
             StartCoroutine(poopeffecrShark(0.2f));
 
-            temptime = 10 + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            newBalance = 10 + double.Parse(PlayerPrefs.GetString("gameCoins"));
 
-            PlayerPrefs.SetString("gameCoins", temptime.ToString());
+            PlayerPrefs.SetString("gameCoins", newBalance.ToString());
 
             gm.gameCoinLabel.text = "" + gm.Calculations(PlayerPrefs.GetString("gameCoins"));
 
@@ -266,12 +266,12 @@ public class SharkPoop4 : MonoBehaviour
     {
 
         // Restarts the one-second tick when the first tank scene becomes active again.
-        if (gm.bg1Screen.activeSelf == true && temp == false)
+        if (gm.bg1Screen.activeSelf == true && tickScheduled == false)
         {
 
             InvokeRepeating("pooptime", 1, 1);
 
-            temp = true;
+            tickScheduled = true;
 
         }        
 

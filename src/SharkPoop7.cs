@@ -22,8 +22,8 @@ public class SharkPoop7 : MonoBehaviour
 
     public GameObject sharkparent;
 
-    private double temptime;
-    private bool temp;
+    private double newBalance;
+    private bool tickScheduled;
 
     private void Start()
     {
@@ -31,7 +31,7 @@ public class SharkPoop7 : MonoBehaviour
         // Ticks once a second after a one-second delay. pooptime cancels this on other screens and
         // Update schedules it again.
         base.InvokeRepeating("pooptime", 1f, 1f);
-        temp = true;
+        tickScheduled = true;
     }
 
     private void pooptime()
@@ -64,8 +64,8 @@ public class SharkPoop7 : MonoBehaviour
 
             // gameCoins is stored as a string and must parse as a number, or double.Parse throws
             // before the new total is saved.
-            this.temptime = 100f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 100f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (this.timer >= 4f && this.timer < 5f)
@@ -82,18 +82,18 @@ public class SharkPoop7 : MonoBehaviour
                 base.StopCoroutine("poopeffecrShark");
             }
 
-            this.temptime = 1000f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 1000f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (this.timer >= 5f)
             this.timer = 0;
 
-        // Any listed screen stops the tick and clears temp, so Update restarts it from timer 0
+        // Any listed screen stops the tick and clears tickScheduled, so Update restarts it from timer 0
         // when bg2 returns.
         if (gm.bg1Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             base.CancelInvoke("pooptime");
             this.timer = 0;
             this.shark.transform.localScale = new Vector3(1f, 1f, 1f);
@@ -153,8 +153,8 @@ public class SharkPoop7 : MonoBehaviour
             this.poop1();
             this.shark.transform.localScale = new Vector3(1f, 0.8f, 1f);
             base.StartCoroutine(this.poopeffecrShark(0.2f));
-            this.temptime = 100f + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 100f + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (this.timer >= 4f && this.timer < 5f)
@@ -162,8 +162,8 @@ public class SharkPoop7 : MonoBehaviour
             this.poop2();
             this.shark.transform.localScale = new Vector3(1f, 0.8f, 1f);
             base.StartCoroutine(this.poopeffecrShark(0.2f));
-            this.temptime = 1000f + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 1000f + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
     }
@@ -180,11 +180,11 @@ public class SharkPoop7 : MonoBehaviour
 
     private void Update()
     {
-        // temp stops a new tick from being scheduled every frame while bg2 stays shown.
-        if (gm.bg2Screen.activeSelf && temp == false)
+        // tickScheduled stops a new tick from being scheduled every frame while bg2 stays shown.
+        if (gm.bg2Screen.activeSelf && tickScheduled == false)
         {
             base.InvokeRepeating("pooptime", 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
     }
 }

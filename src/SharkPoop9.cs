@@ -21,8 +21,8 @@ public class SharkPoop9 : MonoBehaviour
 
     public GameObject sharkparent;
 
-    private double temptime;
-    private bool temp;
+    private double newBalance;
+    private bool tickScheduled;
 
     private void Start()
     {
@@ -60,8 +60,8 @@ public class SharkPoop9 : MonoBehaviour
             }
 
             // gameCoins must parse as a number, or double.Parse throws before the total is saved.
-            this.temptime = 100f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 100f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (this.timer >= 4f && this.timer < 5f)
@@ -78,18 +78,18 @@ public class SharkPoop9 : MonoBehaviour
                 base.StopCoroutine("poopeffecrShark");
             }
 
-            this.temptime = 1000f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 1000f * num + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (this.timer >= 5f)
             this.timer = 0;
 
-        // Another screen stops the tick and clears temp, so Update restarts it from timer 0 on
+        // Another screen stops the tick and clears tickScheduled, so Update restarts it from timer 0 on
         // return.
         if (gm.bg1Screen.activeSelf || gm.bg3Screen.activeSelf || gm.bg4Screen.activeSelf || gm.titansScreen.activeSelf || gm.bgAlien1Screen.activeSelf || gm.bgAlien2Screen.activeSelf)
         {
-            temp = false;
+            tickScheduled = false;
             base.CancelInvoke("pooptime");
             this.timer = 0;
             this.shark.transform.localScale = new Vector3(1f, 1f, 1f);
@@ -147,8 +147,8 @@ public class SharkPoop9 : MonoBehaviour
             this.poop1();
             this.shark.transform.localScale = new Vector3(1f, 0.8f, 1f);
             base.StartCoroutine(this.poopeffecrShark(0.2f));
-            this.temptime = 100f + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 100f + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
         else if (this.timer >= 4f && this.timer < 5f)
@@ -156,8 +156,8 @@ public class SharkPoop9 : MonoBehaviour
             this.poop2();
             this.shark.transform.localScale = new Vector3(1f, 0.8f, 1f);
             base.StartCoroutine(this.poopeffecrShark(0.2f));
-            this.temptime = 1000f + double.Parse(PlayerPrefs.GetString("gameCoins"));
-            PlayerPrefs.SetString("gameCoins", this.temptime.ToString());
+            this.newBalance = 1000f + double.Parse(PlayerPrefs.GetString("gameCoins"));
+            PlayerPrefs.SetString("gameCoins", this.newBalance.ToString());
             this.gm.gameCoinLabel.text = this.gm.Calculations(PlayerPrefs.GetString("gameCoins"));
         }
     }
@@ -174,12 +174,12 @@ public class SharkPoop9 : MonoBehaviour
 
     private void Update()
     {
-        // temp keeps this to one scheduling per return to bg2.
-        if (gm.bg2Screen.activeSelf && temp == false)
+        // tickScheduled keeps this to one scheduling per return to bg2.
+        if (gm.bg2Screen.activeSelf && tickScheduled == false)
         {
             base.CancelInvoke("pooptime");
             base.InvokeRepeating("pooptime", 1f, 1f);
-            temp = true;
+            tickScheduled = true;
         }
     }
 }
