@@ -1,6 +1,7 @@
 // Stand-in for the Unity player loop: keeps the scene, runs one frame at a time in Unity's order
-// (Awake, Start, Update, invokes and coroutines, trigger messages, destroys), copies prefabs and
-// finds messages by name. The host (play/) calls Frame() and sets the pointer.
+// (Awake, Start, Update, invokes and coroutines, one physics step of FixedUpdate and trigger
+// messages, destroys), copies prefabs and finds messages by name. The host (play/) calls Frame()
+// and sets the pointer.
 using System;
 using System.Collections;
 using System.Collections.Generic;
