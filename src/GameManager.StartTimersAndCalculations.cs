@@ -351,6 +351,9 @@ public partial class GameManager : MonoBehaviour {
 	}
 	public string Calculations(string givenValue){
 		
+		if(givenValue.Contains("E+")){
+			givenValue=double.Parse(givenValue).ToString("F0");
+		}
 		if(!givenValue.Contains(".")){
 			calculatedvalue=givenValue.Length;
 		}else{

@@ -13,6 +13,7 @@ public class LaunchTests
         Assert.Equal("3.00K", gm.Calculations("3000"));
         Assert.Equal("1.56K", gm.Calculations("1565"));
         Assert.Equal("999", gm.Calculations("999"));
+        Assert.Equal("150BB", gm.Calculations((1.5e20).ToString()));
     }
 
     [Fact]
