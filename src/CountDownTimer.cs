@@ -270,7 +270,7 @@ public class CountDownTimer : MonoBehaviour
 		// Truncated to whole seconds. Example: 90.7 seconds away becomes 90.
 		totaltimeDivide = (int)difference.TotalSeconds;
 
-        // The time away is added to the saved count, and Update then pays out the total.
-        counterValue = (PlayerPrefs.GetInt("submarine") + totaltimeDivide);
+        // Only the time away counts, not the seconds counted while the game ran; Update then pays it out.
+        counterValue = totaltimeDivide;
     }
 }

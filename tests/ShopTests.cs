@@ -195,6 +195,11 @@ public class ShopTests
         Assert.True(p.gm.submarinePopUp.activeSelf);
         Assert.InRange(Play.Number("gameCoins") - coins, 1000 * rate, 1003 * rate);
 
+        p.Run("wait 100");
+        coins = Play.Number("gameCoins");
+        p = Restart(p, 1000);
+        Assert.InRange(Play.Number("gameCoins") - coins, 1000 * rate, 1003 * rate);
+
         coins = Play.Number("gameCoins");
         p = Restart(p, 36000);
         Assert.InRange(Play.Number("gameCoins") - coins, 7200 * rate, 7201 * rate);
