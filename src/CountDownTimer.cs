@@ -42,8 +42,8 @@ public class CountDownTimer : MonoBehaviour
 					gm.gameCoinLabel.text = gm.Calculations(PlayerPrefs.GetString ("gameCoins"));
 					gm.submarinePopUp.SetActive (true);
 					submarinePopUpLabel.text = gm.Calculations(finalValue.ToString ());
-					// Zeroing the counter here stops the same time from counting again toward the
-					// next payout.
+					// Zeroing the counter here ends this payout; the next one counts only the next
+					// time away.
 					counterValue = 0;
 				} else if (counterValue > 21600) {
 					// Time beyond the cap is dropped: at level 9, 30000 seconds away pays the same
